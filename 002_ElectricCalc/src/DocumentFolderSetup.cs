@@ -1,0 +1,29 @@
+using System.Windows.Forms;
+using System.IO;
+
+namespace ElectricCalc
+{
+    public class DocumentFolderSetup
+    {
+        public DocumentFolderSetup()
+        {
+            CreateDocumentFolder();
+        }
+
+        private void CreateDocumentFolder()
+        {
+            //Если базовый каталог missing - пробуем создать
+
+            if (!Directory.Exists("My Documents/ObbeRex PDA Electric 3.0"))
+                try
+                {
+                    Directory.CreateDirectory("My Documents/ObbeRex PDA Electric 3.0");
+                }
+
+                catch
+                {
+                    Application.Exit();
+                }
+        }
+    }
+}
