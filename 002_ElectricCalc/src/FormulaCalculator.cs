@@ -451,6 +451,17 @@ namespace ElectricCalc
             }
         }
         
+        public void VerifyRegistration(string code)
+        {
+            if (code == ActivationState.ActivationCode.ToString())
+            {
+                System.IO.StreamWriter idWriter = new System.IO.StreamWriter(activationFolder + "/dinor.dll");
+                idWriter.Write("dinor ok");
+                idWriter.Flush();
+                idWriter.Close();
+            }
+        }
+
         public string QuotientValue(string first, string second)
         {
             double a = 0;
@@ -791,15 +802,13 @@ namespace ElectricCalc
             try
             {
                 int count = values.Count;
-                double b = 1;
                 double c = 0;
                 for (int i = 0; i < count; i++)
                 {
-                    b *= Convert.ToDouble(values[i]);
-                    c += Convert.ToDouble(values[i]);
+                    c += 1 / Convert.ToDouble(values[i]);
                 }
 
-                a = b / c;
+                a = 1 / c;
             }
             catch
             {
@@ -936,7 +945,7 @@ namespace ElectricCalc
                 c = Convert.ToDouble(second);
                 h = Convert.ToDouble(third);
                 
-                a = b * c * Math.Cos(h);
+                a = b * c * h;
             }
             catch
             {
@@ -958,7 +967,7 @@ namespace ElectricCalc
                 c = Convert.ToDouble(second);
                 h = Convert.ToDouble(third);
 
-                a = b * c * Math.Sin(h);
+                a = b * c * h;
             }
             catch
             {
@@ -1024,6 +1033,59 @@ namespace ElectricCalc
             {
             }
             return c.ToString();
+        }
+
+        public string CalcThreePhaseApparentPower(string first, string second, string third)
+        {
+            double a = 0;
+            double b = 0;
+            double c = 0;
+            double h = 0;
+
+            try
+            {
+                b = Convert.ToDouble(first);
+                c = Convert.ToDouble(second);
+                h = Convert.ToDouble(third);
+
+                a = Math.Sqrt(3) * b * c * h;
+            }
+            catch
+            {
+            }
+            return a.ToString();
+        }
+
+        public string MultiplyByRootThree(string value)
+        {
+            double a = 0;
+            double b = 0;
+
+            try
+            {
+                a = Convert.ToDouble(value);
+                b = a * Math.Sqrt(3);
+            }
+            catch
+            {
+            }
+            return b.ToString();
+        }
+
+        public string DivideByRootThree(string value)
+        {
+            double a = 0;
+            double b = 0;
+
+            try
+            {
+                a = Convert.ToDouble(value);
+                b = a / Math.Sqrt(3);
+            }
+            catch
+            {
+            }
+            return b.ToString();
         }
     }
 }

@@ -331,7 +331,7 @@ namespace ElectricCalc
 
 	    private void CalculateButton_Click( object sender, EventArgs e)
 	    {
-	        ElectricalCalculator calculator = new ElectricalCalculator();
+	        FormulaCalculator calculator = new FormulaCalculator();
 	        try
 	        {
 	            // The calculation runs only when voltage, current and cos φ are all filled in. If

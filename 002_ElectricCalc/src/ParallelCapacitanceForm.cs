@@ -241,6 +241,7 @@ namespace ElectricCalc
 			// button1
 			// 
 			this.addButton.BackColor = System.Drawing.SystemColors.ControlDark;
+			this.addButton.Enabled = false;
 			this.addButton.ForeColor = System.Drawing.Color.White;
 			this.addButton.Location = new System.Drawing.Point(218, 39);
 			this.addButton.Name = "button1";
@@ -482,7 +483,7 @@ namespace ElectricCalc
 
 		private void ParallelResistanceMenuItem_Click(object sender, EventArgs e)
 		{
-			MainForm6 form = new MainForm6();
+			ParallelResistanceForm form = new ParallelResistanceForm();
 			form.Show();
 			this.Close();
 		}

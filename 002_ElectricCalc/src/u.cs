@@ -604,7 +604,7 @@ namespace ElectricCalc
                 // Both helpers are constructed before the platform check, so their constructors
                 // run even on a non-CE platform. Any exception they throw lands in the catch below
                 // and the program exits without a message.
-                l.LicenseChecker licenseChecker = new l.LicenseChecker();
+                OsDetails.OsInfo licenseChecker = new OsDetails.OsInfo();
                 DocumentFolderSetup folderSetup = new DocumentFolderSetup();
                 // The main form is shown only when the platform is Windows CE. On any other
                 // platform the user sees an error box and the program exits.

@@ -183,7 +183,7 @@ namespace ElectricCalc
 
 		private void button1_Click(object sender, System.EventArgs e)
 		{
-			ElectricalCalculator calculator = new ElectricalCalculator();
+			FormulaCalculator calculator = new FormulaCalculator();
 			if (ActivationState.ActivationStatus != "2")
 				calculator.VerifyRegistration(textBox1.Text);
 

@@ -1,0 +1,57 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace ElectricCalc.Tests
+{
+    public class StartTests : GuiTest
+    {
+        [Fact]
+        public void DeviceStandInShowsMainWindowAndBeginsTrial()
+        {
+            string[] menus = null;
+            var messages = Gui.Run(() =>
+            {
+                var closer = new System.Windows.Forms.Timer { Interval = 200 };
+                closer.Tick += (s, e) =>
+                {
+                    if (Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "MessageBoxForm")) return;
+                    closer.Stop();
+                    MainForm8 main = Gui.Open<MainForm8>();
+                    menus = main.Menu.MenuItems.Cast<MenuItem>().Select(m => m.Text).ToArray();
+                    main.Close();
+                };
+                closer.Start();
+                Assembly.Load("WinCeDevice").EntryPoint.Invoke(null, null);
+                closer.Dispose();
+            });
+            Assert.Equal(new[] { "Осталось дней: 10" }, messages);
+            Assert.Equal(new[] { "Файл", "1 Фаза", "3 Фазы", "Помощь" }, menus);
+            Assert.True(Directory.Exists("My Documents/ObbeRex PDA Electric 3.0"));
+        }
+
+        [Fact]
+        public void OffTheDeviceShowsErrorAndEnds()
+        {
+            var messages = Gui.Run(() => typeof(MainForm8).Assembly.EntryPoint.Invoke(null, null));
+            Assert.Equal(new[] { "Ошибка" }, messages);
+            Assert.Empty(Application.OpenForms.OfType<MainForm8>());
+        }
+
+        [Fact]
+        public void ExpiredTrialLocksCalculatorsButNotHelp()
+        {
+            Gui.Run(() => new MainForm8().Show());
+            File.WriteAllText("Windows/tabletop597/mode.dll", DateTime.Now.AddDays(-1).ToString());
+            MainForm8 main = null;
+            var messages = Gui.Run(() => { main = new MainForm8(); main.Show(); });
+            Assert.Equal(new[] { "Программа заблокирована" }, messages);
+            Assert.False(((MenuItem)Gui.Get(main, "singlePhaseMenuItem")).Enabled);
+            Assert.False(((MenuItem)Gui.Get(main, "threePhaseMenuItem")).Enabled);
+            Assert.True(((MenuItem)Gui.Get(main, "helpMenuItem")).Enabled);
+        }
+    }
+}
