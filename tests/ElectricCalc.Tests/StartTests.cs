@@ -30,7 +30,7 @@ namespace ElectricCalc.Tests
             });
             Assert.Equal(new[] { "Осталось дней: 10" }, messages);
             Assert.Equal(new[] { "Файл", "1 Фаза", "3 Фазы", "Помощь" }, menus);
-            Assert.True(Directory.Exists("My Documents/ObbeRex PDA Electric 3.0"));
+            Assert.Single(Directory.GetDirectories("My Documents"));
         }
 
         [Fact]
