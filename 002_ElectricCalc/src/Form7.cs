@@ -4,7 +4,7 @@ using System;using System.Drawing;using System.Text;using System.Windows.Forms;u
 // empty decides which value is computed. Each input is normalized and written back into its box
 // before the calculation. If that or the calculation throws, the catch shows the input-error
 // message, and any box already rewritten keeps its normalized text.
-try{if(apparentTextBox.Text!=""){if(activeTextBox.Text!=""){if(reactiveTextBox.Text==""){string apparent=reportService.NormalizeNumber(apparentTextBox.Text);string active=reportService.NormalizeNumber(activeTextBox.Text);apparentTextBox.Text=apparent;activeTextBox.Text=active;reactiveTextBox.Text=calculator.HypotenuseFromLegs(apparent,active);
+try{if(apparentTextBox.Text!=""){if(activeTextBox.Text!=""){if(reactiveTextBox.Text==""){string apparent=reportService.NormalizeNumber(apparentTextBox.Text);string active=reportService.NormalizeNumber(activeTextBox.Text);apparentTextBox.Text=apparent;activeTextBox.Text=active;reactiveTextBox.Text=calculator.LegLengthFromHypotenuse(apparent,active);
 // The computed box gets a red background with white text, and the two inputs are set back to white
 // with black text. Every branch repaints all three boxes, so the highlight from an earlier
 // calculation on a different box does not linger.

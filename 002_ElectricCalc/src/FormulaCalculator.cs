@@ -1027,7 +1027,7 @@ namespace ElectricCalc
                 a = Convert.ToDouble(first);
                 b = Convert.ToDouble(second);
 
-                c = Math.Sqrt(a * a - b * b);
+                c = Math.Sqrt(a * a + b * b);
             }
             catch
             {
@@ -1035,7 +1035,7 @@ namespace ElectricCalc
             return c.ToString();
         }
 
-        public string CalcThreePhaseApparentPower(string first, string second, string third)
+        public string CalcThreePhasePower(string first, string second, string third)
         {
             double a = 0;
             double b = 0;

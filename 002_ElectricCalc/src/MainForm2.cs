@@ -486,7 +486,7 @@ namespace ElectricCalc
 							string s2 = reportService.NormalizeNumber(activePowerTextBox.Text);
 							apparentPowerTextBox.Text = s1;
 							activePowerTextBox.Text = s2;
-							reactivePowerTextBox.Text = calculator.HypotenuseFromLegs(s1, s2);
+							reactivePowerTextBox.Text = calculator.LegLengthFromHypotenuse(s1, s2);
 							// All three colours are set each time. Only the field computed last
 							// stays red, even after earlier calculations filled other fields.
 							apparentPowerTextBox.BackColor = System.Drawing.Color.White;

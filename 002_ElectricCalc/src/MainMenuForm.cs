@@ -352,7 +352,7 @@ namespace ElectricCalc
 
                     // The result replaces whatever was in the power field, including anything the
                     // user typed there.
-                    powerTextBox.Text = calculator.CalcThreePhaseApparentPower(voltage, current, cosPhi);
+                    powerTextBox.Text = calculator.CalcThreePhasePower(voltage, current, cosPhi);
                     // The output field gets red-on-white colours and the inputs go back to
                     // black-on-white, so the computed value stands out. The cos φ field's colours
                     // are left unchanged here.

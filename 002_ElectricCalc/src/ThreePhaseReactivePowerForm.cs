@@ -198,7 +198,7 @@ namespace ElectricCalc
 					currentTextBox.Text = current;
 					sinPhiTextBox.Text = sinPhi;
 
-					powerTextBox.Text = calculator.CalcThreePhaseApparentPower(voltage, current, sinPhi);
+					powerTextBox.Text = calculator.CalcThreePhasePower(voltage, current, sinPhi);
 					powerTextBox.BackColor = Color.Red;
 					voltageTextBox.BackColor = Color.White;
 					currentTextBox.BackColor = Color.White;

@@ -129,6 +129,8 @@ namespace ElectricCalc.Tests
             var screen = Open<MainForm2>("singlePhaseApparentPowerMenuItem");
             Click(screen, "calculateButton", "activePowerTextBox", "3", "reactivePowerTextBox", "4");
             Assert.Equal("5", Text(screen, "apparentPowerTextBox"));
+            Click(screen, "calculateButton", "reactivePowerTextBox", "");
+            Assert.Equal("4", Text(screen, "reactivePowerTextBox"));
         }
 
         [Fact]
