@@ -513,42 +513,42 @@ namespace ElectricCalc
 		/// </summary>
 		private void OhmsLawMenuItem_Click(object sender,System.EventArgs e)
 		{
-			ElectricalCalculatorForm form=new ElectricalCalculatorForm();
+			OhmsLawForm form=new OhmsLawForm();
 			form.Show();
 			Close();
 		}
 
 		private void ConductanceMenuItem_Click(object sender,System.EventArgs e)
 		{
-			MainForm3 form=new MainForm3();
+			ConductanceForm form=new ConductanceForm();
 			form.Show();
 			Close();
 		}
 
 		private void EfficiencyMenuItem_Click(object sender,System.EventArgs e)
 		{
-			MainForm5 form=new MainForm5();
+			EfficiencyForm form=new EfficiencyForm();
 			form.Show();
 			Close();
 		}
 
 		private void HeatMenuItem_Click(object sender,System.EventArgs e)
 		{
-			MainForm form=new MainForm();
+			HeatForm form=new HeatForm();
 			form.Show();
 			Close();
 		}
 
 		private void CrossSectionMenuItem_Click(object sender,System.EventArgs e)
 		{
-			MainForm9 form=new MainForm9();
+			CrossSectionForm form=new CrossSectionForm();
 			form.Show();
 			Close();
 		}
 
 		private void SeriesResistanceMenuItem_Click(object sender,System.EventArgs e)
 		{
-			MainForm6 form=new MainForm6();
+			SeriesResistanceForm form=new SeriesResistanceForm();
 			form.Show();
 			Close();
 		}
@@ -583,14 +583,14 @@ namespace ElectricCalc
 
 		private void InductionMenuItem_Click(object sender,System.EventArgs e)
 		{
-			MainForm7 form=new MainForm7();
+			InducedEmfForm form=new InducedEmfForm();
 			form.Show();
 			Close();
 		}
 
 		private void ApparentPowerMenuItem_Click(object sender,System.EventArgs e)
 		{
-			MainForm2 form=new MainForm2();
+			ApparentPowerForm form=new ApparentPowerForm();
 			form.Show();
 			Close();
 		}
@@ -608,7 +608,7 @@ namespace ElectricCalc
 
 		private void ReactivePowerMenuItem_Click(object sender,System.EventArgs e)
 		{
-			MainForm11 form=new MainForm11();
+			ReactivePowerForm form=new ReactivePowerForm();
 			form.Show();
 			Close();
 		}
@@ -618,21 +618,21 @@ namespace ElectricCalc
 		/// </summary>
 		private void ThreePhaseCrossSectionMenuItem_Click(object sender,System.EventArgs e)
 		{
-			MainForm9 form=new MainForm9();
+			CrossSectionForm form=new CrossSectionForm();
 			form.Show();
 			Close();
 		}
 
 		private void StarConnectionMenuItem_Click(object sender,System.EventArgs e)
 		{
-			MainForm4 form=new MainForm4();
+			StarConnectionForm form=new StarConnectionForm();
 			form.Show();
 			Close();
 		}
 
 		private void DeltaConnectionMenuItem_Click(object sender,System.EventArgs e)
 		{
-			MainForm10 form=new MainForm10();
+			DeltaConnectionForm form=new DeltaConnectionForm();
 			form.Show();
 			Close();
 		}
@@ -645,12 +645,12 @@ namespace ElectricCalc
 		}
 
 		/// <summary>
-		/// The three-phase active power item opens MainMenuForm, not a form named for the
+		/// The three-phase active power item opens ThreePhaseActivePowerForm, not a form named for the
 		/// calculation.
 		/// </summary>
 		private void ThreePhaseActivePowerMenuItem_Click(object sender,System.EventArgs e)
 		{
-			MainMenuForm form=new MainMenuForm();
+			ThreePhaseActivePowerForm form=new ThreePhaseActivePowerForm();
 			form.Show();
 			Close();
 		}

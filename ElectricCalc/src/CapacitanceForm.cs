@@ -181,42 +181,42 @@ namespace ElectricCalc
 			// Each navigation item shows the target form first and then closes this one, so a
 			// window is always on screen during the switch. Values typed here are not carried
 			// over.
-			ElectricalCalculatorForm f=new ElectricalCalculatorForm();
+			OhmsLawForm f=new OhmsLawForm();
 			f.Show();
 			this.Close();
 		}
 
 		private void ConductanceMenuItem_Click(object sender, System.EventArgs e)
 		{
-			MainForm3 f=new MainForm3();
+			ConductanceForm f=new ConductanceForm();
 			f.Show();
 			this.Close();
 		}
 
 		private void EfficiencyMenuItem_Click(object sender, System.EventArgs e)
 		{
-			MainForm5 f=new MainForm5();
+			EfficiencyForm f=new EfficiencyForm();
 			f.Show();
 			this.Close();
 		}
 
 		private void HeatMenuItem_Click(object sender, System.EventArgs e)
 		{
-			MainForm f=new MainForm();
+			HeatForm f=new HeatForm();
 			f.Show();
 			this.Close();
 		}
 
 		private void CrossSectionMenuItem_Click(object sender, System.EventArgs e)
 		{
-			MainForm9 f=new MainForm9();
+			CrossSectionForm f=new CrossSectionForm();
 			f.Show();
 			this.Close();
 		}
 
 		private void SeriesResistanceMenuItem_Click(object sender, System.EventArgs e)
 		{
-			MainForm6 f=new MainForm6();
+			SeriesResistanceForm f=new SeriesResistanceForm();
 			f.Show();
 			this.Close();
 		}
@@ -253,14 +253,14 @@ namespace ElectricCalc
 
 		private void InductionMenuItem_Click(object sender, System.EventArgs e)
 		{
-			MainForm7 f=new MainForm7();
+			InducedEmfForm f=new InducedEmfForm();
 			f.Show();
 			this.Close();
 		}
 
 		private void SinglePhaseApparentMenuItem_Click(object sender, System.EventArgs e)
 		{
-			MainForm2 f=new MainForm2();
+			ApparentPowerForm f=new ApparentPowerForm();
 			f.Show();
 			this.Close();
 		}
@@ -274,7 +274,7 @@ namespace ElectricCalc
 
 		private void SinglePhaseReactiveMenuItem_Click(object sender, System.EventArgs e)
 		{
-			MainForm11 f=new MainForm11();
+			ReactivePowerForm f=new ReactivePowerForm();
 			f.Show();
 			this.Close();
 		}
@@ -282,21 +282,21 @@ namespace ElectricCalc
 		private void ThreePhaseCrossSectionMenuItem_Click(object sender, System.EventArgs e)
 		{
 			// This leads to the same form as the single-phase cross-section item.
-			MainForm9 f=new MainForm9();
+			CrossSectionForm f=new CrossSectionForm();
 			f.Show();
 			this.Close();				
 		}
 
 		private void StarMenuItem_Click(object sender, System.EventArgs e)
 		{
-			MainForm4 f=new MainForm4();
+			StarConnectionForm f=new StarConnectionForm();
 			f.Show();
 			this.Close();
 		}
 
 		private void DeltaMenuItem_Click(object sender, System.EventArgs e)
 		{
-			MainForm10 f=new MainForm10();
+			DeltaConnectionForm f=new DeltaConnectionForm();
 			f.Show();
 			this.Close();
 		}
@@ -310,7 +310,7 @@ namespace ElectricCalc
 
 		private void ThreePhaseActiveMenuItem_Click(object sender, System.EventArgs e)
 		{
-			MainMenuForm f=new MainMenuForm();
+			ThreePhaseActivePowerForm f=new ThreePhaseActivePowerForm();
 			f.Show();
 			this.Close();
 		}
@@ -350,7 +350,7 @@ namespace ElectricCalc
 		{
 			// Unlike the calculation items, this keeps the current form open, so entered values
 			// survive.
-			AuxiliaryForm f=new AuxiliaryForm();
+			AboutForm f=new AboutForm();
 			f.Show();
 		}						 
 

@@ -1,319 +1,689 @@
 using System;
 using System.Drawing;
-using System.Collections;
+using System.Diagnostics;
 using System.ComponentModel;
 using System.Windows.Forms;
-using System.Text.RegularExpressions;
-using System.Globalization;
-
+//------------------------------------------------------------------
 namespace ElectricCalc
 {
-	public class MainForm : System.Windows.Forms.Form
-	{
-		private ReportService reportService;
-		private System.ComponentModel.IContainer components;
-		private System.Windows.Forms.MainMenu mainMenu;
-		private System.Windows.Forms.Label titleLabel;
-		private System.Windows.Forms.Label heatLabel;
-		private System.Windows.Forms.Label currentLabel;
-		private System.Windows.Forms.Label resistanceLabel;
-		private System.Windows.Forms.Label timeLabel;
-		private System.Windows.Forms.TextBox heatTextBox;
-		private System.Windows.Forms.TextBox currentTextBox;
-		private System.Windows.Forms.TextBox resistanceTextBox;
-		private System.Windows.Forms.TextBox timeTextBox;
-		private System.Windows.Forms.Button resetButton;
-		private System.Windows.Forms.Button calculateButton;
-		private System.Windows.Forms.MenuItem fileMenuItem;
-		private System.Windows.Forms.MenuItem closeMenuItem;
-		private System.Windows.Forms.MenuItem exitMenuItem;
-		private System.Windows.Forms.MenuItem fileSeparator1MenuItem;
-		private System.Windows.Forms.MenuItem saveMenuItem;
-		private System.Windows.Forms.MenuItem fileSeparator2MenuItem;
-		private System.Windows.Forms.SaveFileDialog saveFileDialog;
+    //------------------------------------------------------------------
+    public class MainForm : Form
+    {
+        private System.ComponentModel.IContainer components;
+        private MainMenu mainMenu;
+        private MenuItem fileMenuItem;
+        private MenuItem singlePhaseMenuItem;
+        private MenuItem threePhaseMenuItem;
+        private MenuItem helpMenuItem;
+        private MenuItem exitMenuItem;
+        private MenuItem fileSeparator1;
+        private MenuItem saveValuesMenuItem;
+        private MenuItem fileSeparator2;
+        private MenuItem closeCalculationMenuItem;
+        private MenuItem voltageCurrentMenuItem;
+        private MenuItem capacitanceMenuItem;
+        private MenuItem conductanceMenuItem;
+        private MenuItem efficiencyMenuItem;
+        private MenuItem heatMenuItem;
+        private MenuItem threePhaseApparentPowerMenuItem;
+        private MenuItem threePhaseActivePowerMenuItem;
+        private MenuItem crossSectionMenuItem;
+        private MenuItem seriesResistanceMenuItem;
+        private MenuItem parallelResistanceMenuItem;
+        private MenuItem seriesCapacitanceMenuItem;
+        private MenuItem parallelCapacitanceMenuItem;
+        private MenuItem inductionEmfMenuItem;
+        private MenuItem starConnectionMenuItem;
+        private MenuItem deltaConnectionMenuItem;
+        private MenuItem threePhaseReactivePowerMenuItem;
+        private MenuItem threePhaseSeparator2;
+        private MenuItem singlePhaseSeparator4;
+        private MenuItem singlePhaseApparentPowerMenuItem;
+        private MenuItem singlePhaseActivePowerMenuItem;
+        private MenuItem singlePhaseReactivePowerMenuItem;
+        private MenuItem activationMenuItem;
+        private MenuItem singlePhaseSeparator1;
+        private MenuItem singlePhaseSeparator2;
+        private MenuItem singlePhaseSeparator3;
+        private MenuItem threePhaseCrossSectionMenuItem;
+        private MenuItem threePhaseSeparator1;
+        private MenuItem aboutMenuItem;
+        private MenuItem helpSeparator1;
+        private PictureBox logoPictureBox;
+        private PictureBox notActivatedPictureBox;
+        private MenuItem helpSeparator2;
+        private MenuItem homePageMenuItem;
+        private MenuItem otherProductsMenuItem;
+        private MenuItem supportMenuItem;
+        private PictureBox activatedPictureBox;
+        public MainForm()
+        {
+            InitializeComponent();
+        }
+        /// <summary>
+        /// Each handler below creates a new modeless form on every click. Repeated clicks open more
+        /// instances rather than reusing an existing one.
+        /// </summary>
+        private void OnVoltageCurrentClick(Object sender, EventArgs e)
+        {
+            OhmsLawForm Form2 = new OhmsLawForm();
+            Form2.Show();
+        }
+        private void OnExitClick(object sender, EventArgs e)
+        {
+            Application.Exit();
+        }
+        private void OnConductanceClick(object sender, EventArgs e)
+        {
+            ConductanceForm Form2 = new ConductanceForm();
+            Form2.Show();
+        }
+        private void OnCapacitanceClick(object sender, EventArgs e)
+        {
+            CapacitanceForm Form21 = new CapacitanceForm();
+            Form21.Show();
+        }
+        private void OnEfficiencyClick(object sender, EventArgs e)
+        {
+            EfficiencyForm Form22 = new EfficiencyForm();
+            Form22.Show();
+        }
+        private void OnHeatClick(object sender, EventArgs e)
+        {
+            HeatForm Form24 = new HeatForm();
+            Form24.Show();
+        }
+        private void OnThreePhaseApparentPowerClick(object sender, EventArgs e)
+        {
+            ThreePhaseApparentForm Form25 = new ThreePhaseApparentForm();
+            Form25.Show();
+        }
+        private void OnThreePhaseActivePowerClick(object sender, EventArgs e)
+        {
+            ThreePhaseActivePowerForm Form26 = new ThreePhaseActivePowerForm();
+            Form26.Show();
+        }
+        private void OnCrossSectionClick(object sender, EventArgs e)
+        {
+            CrossSectionForm Form27 = new CrossSectionForm();
+            Form27.Show();
+        }
+        private void OnSeriesResistanceClick(object sender, EventArgs e)
+        {
+            SeriesResistanceForm Form28 = new SeriesResistanceForm();
+            Form28.Show();
+        }
+        private void OnParallelResistanceClick(object sender, EventArgs e)
+        {
+            ParallelResistanceForm Form29 = new ParallelResistanceForm();
+            Form29.Show();
+        }
+        private void OnSeriesCapacitanceClick(object sender, EventArgs e)
+        {
+            SeriesCapacitanceForm Form30 = new SeriesCapacitanceForm();
+            Form30.Show();
+        }
+        private void OnParallelCapacitanceClick(object sender, EventArgs e)
+        {
+            ParallelCapacitanceForm Form31 = new ParallelCapacitanceForm();
+            Form31.Show();
+        }
+        private void OnInductionEmfClick(object sender, EventArgs e)
+        {
+            InducedEmfForm Form32 = new InducedEmfForm();
+            Form32.Show();
+        }
+        private void OnStarConnectionClick(object sender, EventArgs e)
+        {
+            StarConnectionForm Form33 = new StarConnectionForm();
+            Form33.Show();
+        }
+        private void OnDeltaConnectionClick(object sender, EventArgs e)
+        {
+            DeltaConnectionForm Form34 = new DeltaConnectionForm();
+            Form34.Show();
+        }
+        private void OnThreePhaseReactivePowerClick(object sender, EventArgs e)
+        {
+            ThreePhaseReactivePowerForm Form35 = new ThreePhaseReactivePowerForm();
+            Form35.Show();
+        }
+        private void OnSinglePhaseReactivePowerClick(object sender, EventArgs e)
+        {
+            ReactivePowerForm Form36 = new ReactivePowerForm();
+            Form36.Show();
+        }
+        private void OnSinglePhaseActivePowerClick(object sender, EventArgs e)
+        {
+            ActivePowerForm Form37 = new ActivePowerForm();
+            Form37.Show();
+        }
+        private void OnSinglePhaseApparentPowerClick(object sender, EventArgs e)
+        {
+            ApparentPowerForm Form19 = new ApparentPowerForm();
+            Form19.Show();
+        }
+        /// <summary>
+        /// This opens the same CrossSectionForm type as the single-phase cross-section item, so both menus
+        /// lead to one calculator.
+        /// </summary>
+        private void OnThreePhaseCrossSectionClick(object sender, EventArgs e)
+        {
+            CrossSectionForm Form20 = new CrossSectionForm();
+            Form20.Show();
+        }
+        /// <summary>
+        /// Activation is reached through the Help menu so that it stays available while the
+        /// calculator menus are disabled. The main form reads the activation state only in
+        /// OnFormLoad, so a change made here is not reflected in the menus of the already loaded
+        /// main form.
+        /// </summary>
+        private void OnActivationClick(object sender, EventArgs e)
+        {
+            ActivationForm Form52 = new ActivationForm();
+            Form52.Show();
+        }
+        private void OnAboutClick(object sender, EventArgs e)
+        {
+            AboutForm aboutForm = new AboutForm();
+            aboutForm.Show();
+        }
+        private void OnFormLoad(object sender, EventArgs e)
+        {
+            FormulaCalculator Form3 = new FormulaCalculator();
+            // CheckActivation must run before ActivationState.ActivationStatus is read below,
+            // because the status is read from shared static state rather than from a return value.
+            Form3.CheckActivation("7","8","9");
+            // Only the exact string "0" locks the calculators. Any other value, including one
+            // never set to "0", takes the else branch and enables both menus.
+            if (ActivationState.ActivationStatus == "0")
+            {
+                // The two status pictures share the same location and size, so exactly one of them
+                // must be visible. The designer defaults (activated shown, not-activated hidden)
+                // are overwritten here on every load.
+                activatedPictureBox.Visible = false;
+                notActivatedPictureBox.Visible = true;
+                // Disabling the top-level menu blocks every calculator beneath it. File and Help
+                // stay enabled, so the user can still exit or reach the activation form from a
+                // locked state.
+                singlePhaseMenuItem.Enabled = false;
+                threePhaseMenuItem.Enabled = false;
+            }
+            else
+            {
+                activatedPictureBox.Visible = true;
+                notActivatedPictureBox.Visible = false;
+                singlePhaseMenuItem.Enabled = true;
+                threePhaseMenuItem.Enabled = true;
+            }
+        }
+        /// <summary>
+        /// The page is opened by starting the device browser executable by name with the address as
+        /// its argument. Process.Start throws if that executable cannot be started.
+        /// </summary>
+        private void OnHomePageClick(object sender, EventArgs e)
+        {
+            ProcessStartInfo psi = new ProcessStartInfo();
+            psi.Arguments = "http://www.electric-calc.example";
+            psi.FileName = "IExplore.exe";
+            Process.Start(psi);
+        }
+        private void OnOtherProductsClick(object sender, EventArgs e)
+        {
+            ProcessStartInfo psi = new ProcessStartInfo();
+            psi.Arguments = "http://www.electric-calc.example/products/";
+            psi.FileName = "IExplore.exe";
+            Process.Start(psi);
+        }
+        private void OnSupportClick(object sender, EventArgs e)
+        {
+            ProcessStartInfo psi = new ProcessStartInfo();
+            psi.Arguments = "http://www.electric-calc.example/support/";
+            psi.FileName = "IExplore.exe";
+            Process.Start(psi);
+        }
+        //# Clean up any resources being used.
+        protected override void Dispose(bool disposing)
+        {
+            // The components field is never assigned in this class, so only base.Dispose does any
+            // work here.
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+        void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resourceManager = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
 
-		public MainForm()
-		{
-			this.InitializeComponent();
-			reportService = new ReportService();
-		}
+            mainMenu = new MainMenu();
+            fileMenuItem = new MenuItem();
+            exitMenuItem = new MenuItem();
+            fileSeparator1 = new MenuItem();
+            saveValuesMenuItem = new MenuItem();
+            fileSeparator2 = new MenuItem();
+            closeCalculationMenuItem = new MenuItem();
+            singlePhaseMenuItem = new MenuItem();
+            voltageCurrentMenuItem = new MenuItem();
+            conductanceMenuItem = new MenuItem();
+            efficiencyMenuItem = new MenuItem();
+            heatMenuItem = new MenuItem();
+            crossSectionMenuItem = new MenuItem();
+            singlePhaseSeparator1 = new MenuItem();
+            seriesResistanceMenuItem = new MenuItem();
+            parallelResistanceMenuItem = new MenuItem();
+            singlePhaseSeparator2 = new MenuItem();
+            capacitanceMenuItem = new MenuItem();
+            seriesCapacitanceMenuItem = new MenuItem();
+            parallelCapacitanceMenuItem = new MenuItem();
+            singlePhaseSeparator3 = new MenuItem();
+            inductionEmfMenuItem = new MenuItem();
+            singlePhaseSeparator4 = new MenuItem();
+            singlePhaseApparentPowerMenuItem = new MenuItem();
+            singlePhaseActivePowerMenuItem = new MenuItem();
+            singlePhaseReactivePowerMenuItem = new MenuItem();
+            threePhaseMenuItem = new MenuItem();
+            threePhaseCrossSectionMenuItem = new MenuItem();
+            threePhaseSeparator1 = new MenuItem();
+            starConnectionMenuItem = new MenuItem();
+            deltaConnectionMenuItem = new MenuItem();
+            threePhaseSeparator2 = new MenuItem();
+            threePhaseApparentPowerMenuItem = new MenuItem();
+            threePhaseActivePowerMenuItem = new MenuItem();
+            threePhaseReactivePowerMenuItem = new MenuItem();
+            helpMenuItem = new MenuItem();
+            aboutMenuItem = new MenuItem();
+            helpSeparator1 = new MenuItem();
+            activationMenuItem = new MenuItem();
+            helpSeparator2 = new MenuItem();
+            homePageMenuItem = new MenuItem();
+            otherProductsMenuItem = new MenuItem();
+            supportMenuItem = new MenuItem();
+            logoPictureBox = new PictureBox();
+            notActivatedPictureBox = new PictureBox();
+            activatedPictureBox = new PictureBox();
 
-		/// <summary>
-		/// Shared by every box: allows ASCII digits, Backspace (char 8) and the current culture's
-		/// decimal separator, and blocks everything else. The calculate handler checks the whole text.
-		/// </summary>
-		private void numberTextBox_KeyPress(Object sender, System.Windows.Forms.KeyPressEventArgs e)
-		{
-			bool allowed = Regex.IsMatch(e.KeyChar.ToString(), "[0-9]");
+            this.SuspendLayout();
 
-			if (e.KeyChar == 8)
-				allowed = true;
+            mainMenu.MenuItems.Add(fileMenuItem);
+            mainMenu.MenuItems.Add(singlePhaseMenuItem);
+            mainMenu.MenuItems.Add(threePhaseMenuItem);
+            mainMenu.MenuItems.Add(helpMenuItem);
 
-			NumberFormatInfo nfi = NumberFormatInfo.CurrentInfo;
-			System.Char dSeparator = System.Convert.ToChar(nfi.NumberDecimalSeparator);
+            fileMenuItem.MenuItems.Add(exitMenuItem);
+            fileMenuItem.MenuItems.Add(fileSeparator1);
+            fileMenuItem.MenuItems.Add(saveValuesMenuItem);
+            fileMenuItem.MenuItems.Add(fileSeparator2);
+            fileMenuItem.MenuItems.Add(closeCalculationMenuItem);
+            fileMenuItem.Text = "Файл";
 
-			if (e.KeyChar == dSeparator)
-				allowed = true;
+            exitMenuItem.Text = "Выход";
+            exitMenuItem.Click += new System.EventHandler(this.OnExitClick);
 
-			if (!allowed)
-				e.Handled = true;
-		}
+            fileSeparator1.Text = "-";
 
-		/// <summary>
-		/// Exactly one of the four fields must be left empty; that field is the one computed. All
-		/// four filled shows a prompt and returns, and fewer than three filled sets flag, which
-		/// reports too few values after the try block.
-		/// </summary>
-		private void calculateButton_Click(Object sender, System.EventArgs e)
-		{
-			FormulaCalculator calculator = new FormulaCalculator();
-			bool flag = false;
-			TextBox[] boxes = { heatTextBox, currentTextBox, resistanceTextBox, timeTextBox };
-			TextBox emptyBox = null;
-			int filled = 0;
-			foreach (TextBox box in boxes)
-			{
-				if (box.Text != "")
-					filled++;
-				else
-					emptyBox = box;
-			}
-			if (filled == boxes.Length)
-			{
-				MessageBox.Show("Оставьте пустое значение напротив той величины, которую требуется рассчитать", "Внимание", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
-				return;
-			}
-			else
-			{
-				try
-				{
-					if (filled == boxes.Length - 1)
-					{
-						// The inputs are normalized and written back before the calculator runs.
-						foreach (TextBox box in boxes)
-						{
-							if (box != emptyBox)
-								box.Text = reportService.NormalizeNumber(box.Text);
-						}
-						String Q = heatTextBox.Text;
-						String I = currentTextBox.Text;
-						String R = resistanceTextBox.Text;
-						String t = timeTextBox.Text;
-						if (emptyBox == heatTextBox)
-							heatTextBox.Text = calculator.SquaredProductOfThree(I, R, t);
-						else if (emptyBox == currentTextBox)
-							currentTextBox.Text = calculator.SqrtRatioOfProduct(Q, R, t);
-						else if (emptyBox == resistanceTextBox)
-							resistanceTextBox.Text = calculator.RatioOverSquaredProduct(Q, I, t);
-						else
-							timeTextBox.Text = calculator.RatioOverSquaredProductAlt(Q, I, R);
-						// The computed field is red with white text; the others are reset to white
-						// and black so that an earlier highlight does not carry over.
-						foreach (TextBox box in boxes)
-						{
-							box.BackColor = (box == emptyBox) ? Color.Red : Color.White;
-							box.ForeColor = (box == emptyBox) ? Color.White : Color.Black;
-						}
-					}
-					else
-						flag = true;
-				}
-				catch
-				{
-					MessageBox.Show("Ошибка при вводе данных", "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
-				}
-			}
+            saveValuesMenuItem.Enabled = false;
+            saveValuesMenuItem.Text = "Сохранить значения в файл";
 
-			if (flag)
-				MessageBox.Show("Недостаточно величин для расчета.", "Внимание", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
-		}
+            fileSeparator2.Text = "-";
 
-		private void closeMenuItem_Click(Object sender, System.EventArgs e)
-		{
-			Close();
-		}
+            closeCalculationMenuItem.Enabled = false;
+            closeCalculationMenuItem.Text = "Закрыть расчет";
 
-		/// <summary>
-		/// Empties every field and restores the default white/black colours.
-		/// </summary>
-		private void resetButton_Click(Object sender, System.EventArgs e)
-		{
-			foreach (TextBox box in new TextBox[] { heatTextBox, currentTextBox, resistanceTextBox, timeTextBox })
-			{
-				box.Text = "";
-				box.BackColor = Color.White;
-				box.ForeColor = Color.Black;
-			}
-		}
+            singlePhaseMenuItem.MenuItems.Add(voltageCurrentMenuItem);
+            singlePhaseMenuItem.MenuItems.Add(conductanceMenuItem);
+            singlePhaseMenuItem.MenuItems.Add(efficiencyMenuItem);
+            singlePhaseMenuItem.MenuItems.Add(heatMenuItem);
+            singlePhaseMenuItem.MenuItems.Add(crossSectionMenuItem);
+            singlePhaseMenuItem.MenuItems.Add(singlePhaseSeparator1);
+            singlePhaseMenuItem.MenuItems.Add(seriesResistanceMenuItem);
+            singlePhaseMenuItem.MenuItems.Add(parallelResistanceMenuItem);
+            singlePhaseMenuItem.MenuItems.Add(singlePhaseSeparator2);
+            singlePhaseMenuItem.MenuItems.Add(capacitanceMenuItem);
+            singlePhaseMenuItem.MenuItems.Add(seriesCapacitanceMenuItem);
+            singlePhaseMenuItem.MenuItems.Add(parallelCapacitanceMenuItem);
+            singlePhaseMenuItem.MenuItems.Add(singlePhaseSeparator3);
+            singlePhaseMenuItem.MenuItems.Add(inductionEmfMenuItem);
+            singlePhaseMenuItem.MenuItems.Add(singlePhaseSeparator4);
+            singlePhaseMenuItem.MenuItems.Add(singlePhaseApparentPowerMenuItem);
+            singlePhaseMenuItem.MenuItems.Add(singlePhaseActivePowerMenuItem);
+            singlePhaseMenuItem.MenuItems.Add(singlePhaseReactivePowerMenuItem);
+            singlePhaseMenuItem.Text = "1 Фаза";
 
-		/// <summary>
-		/// Unlike Close, this ends the whole application, closing every open form.
-		/// </summary>
-		private void exitMenuItem_Click(Object sender, System.EventArgs e)
-		{
-			System.Windows.Forms.Application.Exit();
-		}
+            voltageCurrentMenuItem.Text = "Расчет напряжения, силы тока, сопротивления и мощности";
+            voltageCurrentMenuItem.Click += new System.EventHandler(this.OnVoltageCurrentClick);
 
-		/// <summary>
-		/// Cancelling the dialog returns without writing anything. Otherwise the report holds the
-		/// title, then each caption followed by its field's current contents.
-		/// </summary>
-		private void saveMenuItem_Click(object sender, EventArgs e)
-		{
-			DialogResult el;
-			ArrayList pnts;
-			el = saveFileDialog.ShowDialog();
-			if (el != DialogResult.OK)
-				return;
-			pnts = new ArrayList();
-			pnts.Add("Расчет количества тепла выделенного в проводнике, силы тока, сопротивления и времени, за которое выделяется тепло");
-			pnts.Add("Кол-во тепла, Дж:" + heatTextBox.Text);
-			pnts.Add("Сила тока, А:" + currentTextBox.Text);
-			pnts.Add("Сопротивление, Ом:" + resistanceTextBox.Text);
-			pnts.Add("Время, с:" + timeTextBox.Text);
-			reportService.SaveReport(pnts, saveFileDialog.FileName);
-		}
+            conductanceMenuItem.Text = "Расчет проводимости и сопротивления";
+            conductanceMenuItem.Click += new System.EventHandler(this.OnConductanceClick);
 
-		#region Windows Form Designer generated code
-		/// <summary>
-		/// Clean up any resources being used.
-		/// </summary>
-		protected override void Dispose(bool disposing)
-		{
-			if (disposing)
-			{
-				if (components != null)
-					components.Dispose();
-			}
-			base.Dispose(disposing);
-		}
+            efficiencyMenuItem.Text = "Расчет  КПД, полезной и затраченной мощности";
+            efficiencyMenuItem.Click += new System.EventHandler(this.OnEfficiencyClick);
 
-		private void InitializeComponent()
-		{
-			this.mainMenu = new System.Windows.Forms.MainMenu();
-			this.fileMenuItem = new System.Windows.Forms.MenuItem();
-			this.exitMenuItem = new System.Windows.Forms.MenuItem();
-			this.fileSeparator1MenuItem = new System.Windows.Forms.MenuItem();
-			this.saveMenuItem = new System.Windows.Forms.MenuItem();
-			this.fileSeparator2MenuItem = new System.Windows.Forms.MenuItem();
-			this.closeMenuItem = new System.Windows.Forms.MenuItem();
-			this.titleLabel = new System.Windows.Forms.Label();
-			this.heatLabel = new System.Windows.Forms.Label();
-			this.currentLabel = new System.Windows.Forms.Label();
-			this.resistanceLabel = new System.Windows.Forms.Label();
-			this.timeLabel = new System.Windows.Forms.Label();
-			this.heatTextBox = new System.Windows.Forms.TextBox();
-			this.currentTextBox = new System.Windows.Forms.TextBox();
-			this.resistanceTextBox = new System.Windows.Forms.TextBox();
-			this.timeTextBox = new System.Windows.Forms.TextBox();
-			this.resetButton = new System.Windows.Forms.Button();
-			this.calculateButton = new System.Windows.Forms.Button();
-			this.saveFileDialog = new System.Windows.Forms.SaveFileDialog();
-			this.SuspendLayout();
-			this.mainMenu.MenuItems.Add(this.fileMenuItem);
-			this.fileMenuItem.MenuItems.Add(this.exitMenuItem);
-			this.fileMenuItem.MenuItems.Add(this.fileSeparator1MenuItem);
-			this.fileMenuItem.MenuItems.Add(this.saveMenuItem);
-			this.fileMenuItem.MenuItems.Add(this.fileSeparator2MenuItem);
-			this.fileMenuItem.MenuItems.Add(this.closeMenuItem);
-			this.fileMenuItem.Text = "Файл";
-			this.exitMenuItem.Text = "Выход";
-			this.exitMenuItem.Click += new System.EventHandler(exitMenuItem_Click);
-			this.fileSeparator1MenuItem.Text = "-";
-			this.saveMenuItem.Text = "Сохранить значения в файл";
-			this.saveMenuItem.Click += new System.EventHandler(saveMenuItem_Click);
-			this.fileSeparator2MenuItem.Text = "-";
-			this.closeMenuItem.Text = "Закрыть расчет";
-			this.closeMenuItem.Click += new System.EventHandler(closeMenuItem_Click);
-			this.titleLabel.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
-			this.titleLabel.Location = new System.Drawing.Point(0, 0);
-			this.titleLabel.Name = "label1";
-			this.titleLabel.Size = new System.Drawing.Size(240, 60);
-			this.titleLabel.Text = "Расчет количества тепла выделенного в проводнике, силы тока, сопротивления и времени, за которое выделяется тепло";
-			this.titleLabel.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-			this.heatLabel.Location = new System.Drawing.Point(3, 63);
-			this.heatLabel.Name = "label2";
-			this.heatLabel.Size = new System.Drawing.Size(134, 20);
-			this.heatLabel.Text = "Кол-во тепла, Дж:";
-			this.heatLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
-			this.currentLabel.Location = new System.Drawing.Point(3, 93);
-			this.currentLabel.Name = "label3";
-			this.currentLabel.Size = new System.Drawing.Size(134, 20);
-			this.currentLabel.Text = "Сила тока, А:";
-			this.currentLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
-			this.resistanceLabel.Location = new System.Drawing.Point(3, 123);
-			this.resistanceLabel.Name = "label4";
-			this.resistanceLabel.Size = new System.Drawing.Size(134, 20);
-			this.resistanceLabel.Text = "Сопротивление, Ом:";
-			this.resistanceLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
-			this.timeLabel.Location = new System.Drawing.Point(3, 153);
-			this.timeLabel.Name = "label5";
-			this.timeLabel.Size = new System.Drawing.Size(134, 20);
-			this.timeLabel.Text = "Время, с:";
-			this.timeLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
-			this.heatTextBox.Location = new System.Drawing.Point(143, 62);
-			this.heatTextBox.Name = "textBox1";
-			this.heatTextBox.Size = new System.Drawing.Size(90, 21);
-			this.heatTextBox.TabIndex = 4;
-			this.heatTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(numberTextBox_KeyPress);
-			this.currentTextBox.Location = new System.Drawing.Point(143, 92);
-			this.currentTextBox.Name = "textBox2";
-			this.currentTextBox.Size = new System.Drawing.Size(90, 21);
-			this.currentTextBox.TabIndex = 5;
-			this.currentTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(numberTextBox_KeyPress);
-			this.resistanceTextBox.Location = new System.Drawing.Point(143, 122);
-			this.resistanceTextBox.Name = "textBox3";
-			this.resistanceTextBox.Size = new System.Drawing.Size(90, 21);
-			this.resistanceTextBox.TabIndex = 6;
-			this.resistanceTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(numberTextBox_KeyPress);
-			this.timeTextBox.Location = new System.Drawing.Point(143, 152);
-			this.timeTextBox.Name = "textBox4";
-			this.timeTextBox.Size = new System.Drawing.Size(90, 21);
-			this.timeTextBox.TabIndex = 7;
-			this.timeTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(numberTextBox_KeyPress);
-			this.resetButton.BackColor = System.Drawing.SystemColors.ControlDark;
-			this.resetButton.ForeColor = System.Drawing.Color.White;
-			this.resetButton.Location = new System.Drawing.Point(13, 182);
-			this.resetButton.Name = "button1";
-			this.resetButton.Size = new System.Drawing.Size(100, 20);
-			this.resetButton.TabIndex = 8;
-			this.resetButton.Text = "Сброс";
-			this.resetButton.Click += new System.EventHandler(resetButton_Click);
-			this.calculateButton.BackColor = System.Drawing.SystemColors.ControlDark;
-			this.calculateButton.ForeColor = System.Drawing.Color.White;
-			this.calculateButton.Location = new System.Drawing.Point(127, 182);
-			this.calculateButton.Name = "button2";
-			this.calculateButton.Size = new System.Drawing.Size(100, 20);
-			this.calculateButton.TabIndex = 9;
-			this.calculateButton.Text = "Расчет";
-			this.calculateButton.Click += new System.EventHandler(calculateButton_Click);
-			this.saveFileDialog.FileName = "value";
-			this.saveFileDialog.Filter = "Text files (*.txt)|*.txt";
-			this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
-			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
-			this.AutoScroll = true;
-			this.BackColor = System.Drawing.Color.White;
-			this.ClientSize = new System.Drawing.Size(240, 294);
-			this.ControlBox = false;
-			this.Controls.Add(this.calculateButton);
-			this.Controls.Add(this.resetButton);
-			this.Controls.Add(this.timeTextBox);
-			this.Controls.Add(this.resistanceTextBox);
-			this.Controls.Add(this.currentTextBox);
-			this.Controls.Add(this.heatTextBox);
-			this.Controls.Add(this.timeLabel);
-			this.Controls.Add(this.resistanceLabel);
-			this.Controls.Add(this.currentLabel);
-			this.Controls.Add(this.heatLabel);
-			this.Controls.Add(this.titleLabel);
-			this.Location = new System.Drawing.Point(0, 0);
-			this.Menu = this.mainMenu;
-			this.MinimizeBox = false;
-			this.Name = "MainForm";
-			this.Text = "ObbeRex PDA Electric 3.0";
-			this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-			this.ResumeLayout(false);
-		}
-		#endregion
-	}
+            heatMenuItem.Text = "Расчет количества тепла выделенного в проводнике, силы тока, сопротивления и времени, за которое выделяется тепло";
+            heatMenuItem.Click += new System.EventHandler(this.OnHeatClick);
+
+            crossSectionMenuItem.Text = "Расчет сечения";
+            crossSectionMenuItem.Click += new System.EventHandler(this.OnCrossSectionClick);
+
+            singlePhaseSeparator1.Text = "-";
+
+            seriesResistanceMenuItem.Text = "Расчет сопротивления при последовательном соединении";
+            seriesResistanceMenuItem.Click += new System.EventHandler(this.OnSeriesResistanceClick);
+
+            parallelResistanceMenuItem.Text = "Расчет сопротивления при параллельном соединении";
+            parallelResistanceMenuItem.Click += new System.EventHandler(this.OnParallelResistanceClick);
+
+            singlePhaseSeparator2.Text = "-";
+
+            capacitanceMenuItem.Text = "Расчет электрической емкости цепи";
+            capacitanceMenuItem.Click += new System.EventHandler(this.OnCapacitanceClick);
+
+            seriesCapacitanceMenuItem.Text = "Расчет емкости при последовательном соединении";
+            seriesCapacitanceMenuItem.Click += new System.EventHandler(this.OnSeriesCapacitanceClick);
+
+            parallelCapacitanceMenuItem.Text = "Расчет емкости при параллельном соединении";
+            parallelCapacitanceMenuItem.Click += new System.EventHandler(this.OnParallelCapacitanceClick);
+
+            singlePhaseSeparator3.Text = "-";
+
+            inductionEmfMenuItem.Text = "Расчет Э.Д.С. наведенной в катушке (Закон электромагнитной индукции)";
+            inductionEmfMenuItem.Click += new System.EventHandler(this.OnInductionEmfClick);
+
+            singlePhaseSeparator4.Text = "-";
+
+            singlePhaseApparentPowerMenuItem.Text = "Расчет полной мощности однофазного переменного тока";
+            singlePhaseApparentPowerMenuItem.Click += new System.EventHandler(this.OnSinglePhaseApparentPowerClick);
+
+            singlePhaseActivePowerMenuItem.Text = "Расчет активной мощности однофазного переменного тока";
+            singlePhaseActivePowerMenuItem.Click += new System.EventHandler(this.OnSinglePhaseActivePowerClick);
+
+            singlePhaseReactivePowerMenuItem.Text = "Расчет реактивной мощности однофазного переменного тока";
+            singlePhaseReactivePowerMenuItem.Click += new System.EventHandler(this.OnSinglePhaseReactivePowerClick);
+
+            threePhaseMenuItem.MenuItems.Add(threePhaseCrossSectionMenuItem);
+            threePhaseMenuItem.MenuItems.Add(threePhaseSeparator1);
+            threePhaseMenuItem.MenuItems.Add(starConnectionMenuItem);
+            threePhaseMenuItem.MenuItems.Add(deltaConnectionMenuItem);
+            threePhaseMenuItem.MenuItems.Add(threePhaseSeparator2);
+            threePhaseMenuItem.MenuItems.Add(threePhaseApparentPowerMenuItem);
+            threePhaseMenuItem.MenuItems.Add(threePhaseActivePowerMenuItem);
+            threePhaseMenuItem.MenuItems.Add(threePhaseReactivePowerMenuItem);
+            threePhaseMenuItem.Text = "3 Фазы";
+
+            threePhaseCrossSectionMenuItem.Text = "Расчет сечения";
+            threePhaseCrossSectionMenuItem.Click += new System.EventHandler(this.OnThreePhaseCrossSectionClick);
+
+            threePhaseSeparator1.Text = "-";
+
+            starConnectionMenuItem.Text = "Соотношение между токами и напряжениями в трехфазной системе при соединении звездой";
+            starConnectionMenuItem.Click += new System.EventHandler(this.OnStarConnectionClick);
+
+            deltaConnectionMenuItem.Text = "Соотношение между токами и напряжениями в трехфазной системе при соединении треугольником";
+            deltaConnectionMenuItem.Click += new System.EventHandler(this.OnDeltaConnectionClick);
+
+            threePhaseSeparator2.Text = "-";
+
+            threePhaseApparentPowerMenuItem.Text = "Расчет полной мощности трехфазного переменного тока";
+            threePhaseApparentPowerMenuItem.Click += new System.EventHandler(this.OnThreePhaseApparentPowerClick);
+
+            threePhaseActivePowerMenuItem.Text = "Расчет активной мощности трехфазного переменного тока";
+            threePhaseActivePowerMenuItem.Click += new System.EventHandler(this.OnThreePhaseActivePowerClick);
+
+            threePhaseReactivePowerMenuItem.Text = "Расчет реактивной мощности трехфазного переменного тока";
+            threePhaseReactivePowerMenuItem.Click += new System.EventHandler(this.OnThreePhaseReactivePowerClick);
+
+            helpMenuItem.MenuItems.Add(aboutMenuItem);
+            helpMenuItem.MenuItems.Add(helpSeparator1);
+            helpMenuItem.MenuItems.Add(activationMenuItem);
+            helpMenuItem.MenuItems.Add(helpSeparator2);
+            helpMenuItem.MenuItems.Add(homePageMenuItem);
+            helpMenuItem.MenuItems.Add(otherProductsMenuItem);
+            helpMenuItem.MenuItems.Add(supportMenuItem);
+            helpMenuItem.Text = "Помощь";
+
+            aboutMenuItem.Text = "О программе";
+            aboutMenuItem.Click += new System.EventHandler(this.OnAboutClick);
+
+            helpSeparator1.Text = "-";
+
+            activationMenuItem.Text = "Активация программы";
+            activationMenuItem.Click += new System.EventHandler(this.OnActivationClick);
+
+            helpSeparator2.Text = "-";
+
+            homePageMenuItem.Text = "Домашняя страница";
+            homePageMenuItem.Click += new System.EventHandler(this.OnHomePageClick);
+
+            otherProductsMenuItem.Text = "Другие наши продукты";
+            otherProductsMenuItem.Click += new System.EventHandler(this.OnOtherProductsClick);
+
+            supportMenuItem.Text = "Техническая поддержка";
+            supportMenuItem.Click += new System.EventHandler(this.OnSupportClick);
+
+            logoPictureBox.Image = ((System.Drawing.Image)(resourceManager.GetObject("pictureBox1.Image")));
+            logoPictureBox.Location = new System.Drawing.Point(13, 4);
+            logoPictureBox.Name = "pictureBox1";
+            logoPictureBox.Size = new System.Drawing.Size(215, 215);
+
+            notActivatedPictureBox.Image = ((System.Drawing.Image)(resourceManager.GetObject("pictureBox2.Image")));
+            notActivatedPictureBox.Location = new System.Drawing.Point(5, 231);
+            notActivatedPictureBox.Name = "pictureBox2";
+            notActivatedPictureBox.Size = new System.Drawing.Size(230, 60);
+            notActivatedPictureBox.Visible = false;
+
+            activatedPictureBox.Image = ((System.Drawing.Image)(resourceManager.GetObject("pictureBox3.Image")));
+            activatedPictureBox.Location = new System.Drawing.Point(5, 231);
+            activatedPictureBox.Name = "pictureBox3";
+            activatedPictureBox.Size = new System.Drawing.Size(230, 60);
+
+            this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
+            this.AutoScroll = true;
+            this.BackColor = System.Drawing.Color.White;
+            this.ClientSize = new System.Drawing.Size(240, 294);
+            this.ControlBox = false;
+            this.Controls.Add(this.activatedPictureBox);
+            this.Controls.Add(this.notActivatedPictureBox);
+            this.Controls.Add(this.logoPictureBox);
+            this.Icon = ((System.Drawing.Icon)(resourceManager.GetObject("$this.Icon")));
+            this.Location = new System.Drawing.Point(0, 0);
+            this.Menu = this.mainMenu;
+            this.MinimizeBox = false;
+            this.Name = "Form1";
+            this.Text = "ObbeRex PDA Electric 3.0";
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.Load += new System.EventHandler(this.OnFormLoad);
+
+            this.ResumeLayout(false);
+        }
+    }
+    //------------------------------------------------------------------
+    public class LicenseForm : Form
+    {
+        private System.ComponentModel.IContainer components;
+        private MainMenu mainMenu;
+        private Button closeButton;
+        private Label titleLabel;
+        private TextBox licenseTextBox;
+        public LicenseForm()
+        {
+            InitializeComponent();
+        }
+        /// <summary>
+        /// Closing only this form leaves the rest of the application running.
+        /// </summary>
+        private void OnCloseClick(Object sender, EventArgs e)
+        {
+            this.Close();
+        }
+        //# Clean up any resources being used.
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(LicenseForm));
+
+            mainMenu = new MainMenu();
+            closeButton = new Button();
+            titleLabel = new Label();
+            licenseTextBox = new TextBox();
+
+            this.SuspendLayout();
+
+            closeButton.BackColor = SystemColors.ControlDark;
+            closeButton.ForeColor = SystemColors.Window;
+            closeButton.Location = new System.Drawing.Point(70, 262);
+            closeButton.Name = "button1";
+            closeButton.Size = new System.Drawing.Size(100, 20);
+            closeButton.TabIndex = 0;
+            closeButton.Text = "Закрыть";
+            closeButton.Click += new System.EventHandler(this.OnCloseClick);
+
+            titleLabel.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+            titleLabel.Location = new System.Drawing.Point(4, 4);
+            titleLabel.Name = "label1";
+            titleLabel.Size = new System.Drawing.Size(233, 20);
+            titleLabel.Text = "Лицензионное соглашение";
+            titleLabel.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+
+            licenseTextBox.Location = new System.Drawing.Point(4, 28);
+            licenseTextBox.Multiline = true;
+            licenseTextBox.Name = "textBox1";
+            licenseTextBox.ReadOnly = true;
+            licenseTextBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            licenseTextBox.Size = new System.Drawing.Size(233, 228);
+            licenseTextBox.TabIndex = 2;
+            licenseTextBox.Text = resources.GetString("textBox1.Text");
+
+            this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
+            this.AutoScroll = true;
+            this.BackColor = System.Drawing.Color.White;
+            this.ClientSize = new System.Drawing.Size(240, 294);
+            this.ControlBox = false;
+            this.Controls.Add(this.licenseTextBox);
+            this.Controls.Add(this.titleLabel);
+            this.Controls.Add(this.closeButton);
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.Location = new System.Drawing.Point(0, 0);
+            this.Menu = this.mainMenu;
+            this.MinimizeBox = false;
+            this.Name = "FormLS";
+            this.Text = "ObbeRex PDA Electric 3.0";
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.ResumeLayout(false);
+        }
+    }
+
+    class EmptyHelper
+    {
+        public EmptyHelper()
+        {
+        }
+    }
+
+    /// <summary>
+    /// The entry point runs the startup checks and the main form's message loop inside one try
+    /// block.
+    /// </summary>
+    static class Program
+    {
+        //# The main entry point for the application.
+        [System.MTAThread]
+        static void Main()
+        {
+            try
+            {
+                // Both helpers are constructed before the platform check, so their constructors
+                // run even on a non-CE platform. Any exception they throw lands in the catch below
+                // and the program exits without a message.
+                OsDetails.OsInfo osInfo = new OsDetails.OsInfo();
+                DocumentFolderSetup folderSetup = new DocumentFolderSetup();
+                // The main form is shown only when the platform is Windows CE. On any other
+                // platform the user sees an error box and the program exits.
+                if (Environment.OSVersion.Platform == PlatformID.WinCE)
+                {
+                    // Application.Run blocks until the main form closes. Forms opened from its
+                    // menus are not owned by it, so they are shown without ownership.
+                    Application.Run(new MainForm());
+                }
+                else
+                {
+                    MessageBox.Show("Ошибка", "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
+                    Application.Exit();
+                }
+            }
+            catch
+            {
+                // Every exception escaping startup or the message loop ends the application here
+                // without showing anything to the user.
+                Application.Exit();
+            }
+        }
+    }
+}
+
+namespace Properties
+{
+    /// <summary>
+    ///   A strongly-typed resource class, for looking up localized strings, etc.
+    /// </summary>
+    // This class was auto-generated by the StronglyTypedResourceBuilder
+    // class via a tool like ResGen or Visual Studio.
+    // To add or remove a member, edit your .ResX file then rerun ResGen
+    // with the /str option, or rebuild your VS project.
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal class Resources
+    {
+
+        private static global::System.Resources.ResourceManager resourceManager;
+
+        private static global::System.Globalization.CultureInfo resourceCulture;
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
+        internal Resources()
+        {
+        }
+        /// <summary>
+        ///   Returns the cached ResourceManager instance used by this class.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static global::System.Resources.ResourceManager GetResourceManager()
+        {
+            // The ResourceManager is created on first request and reused on every later call.
+            if ((object.ReferenceEquals(resourceManager, null)))
+            {
+                // The base name must match the embedded resource name exactly. Otherwise lookups
+                // fail at run time, not at build time.
+                global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("JalmeVel.Properties.Resources", typeof(Resources).Assembly);
+                resourceManager = temp;
+            }
+            return resourceManager;
+        }
+
+        /// <summary>
+        ///   Overrides the current thread's CurrentUICulture property for all
+        ///   resource lookups using this strongly typed resource class.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static global::System.Globalization.CultureInfo GetCulture()
+        {
+            // This stays null until SetCulture is called. A null culture makes lookups use the
+            // thread's current UI culture.
+            return resourceCulture;
+        }
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static void SetCulture(global::System.Globalization.CultureInfo culture)
+        {
+            resourceCulture = culture;
+        }
+    }
 }

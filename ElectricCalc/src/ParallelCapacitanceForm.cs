@@ -441,42 +441,42 @@ namespace ElectricCalc
 		/// </summary>
 		private void BasicCalcMenuItem_Click(object sender, EventArgs e)
 		{
-			ElectricalCalculatorForm form = new ElectricalCalculatorForm();
+			OhmsLawForm form = new OhmsLawForm();
 			form.Show();
 			this.Close();
 		}
 
 		private void ConductanceMenuItem_Click(object sender, EventArgs e)
 		{
-			MainForm3 form = new MainForm3();
+			ConductanceForm form = new ConductanceForm();
 			form.Show();
 			this.Close();
 		}
 
 		private void EfficiencyMenuItem_Click(object sender, EventArgs e)
 		{
-			MainForm5 form = new MainForm5();
+			EfficiencyForm form = new EfficiencyForm();
 			form.Show();
 			this.Close();
 		}
 
 		private void HeatMenuItem_Click(object sender, EventArgs e)
 		{
-			MainForm form = new MainForm();
+			HeatForm form = new HeatForm();
 			form.Show();
 			this.Close();
 		}
 
 		private void CrossSectionMenuItem_Click(object sender, EventArgs e)
 		{
-			MainForm9 form = new MainForm9();
+			CrossSectionForm form = new CrossSectionForm();
 			form.Show();
 			this.Close();
 		}
 
 		private void SeriesResistanceMenuItem_Click(object sender, EventArgs e)
 		{
-			MainForm6 form = new MainForm6();
+			SeriesResistanceForm form = new SeriesResistanceForm();
 			form.Show();
 			this.Close();
 		}
@@ -515,14 +515,14 @@ namespace ElectricCalc
 
 		private void InductionMenuItem_Click(object sender, EventArgs e)
 		{
-			MainForm7 form = new MainForm7();
+			InducedEmfForm form = new InducedEmfForm();
 			form.Show();
 			this.Close();
 		}
 
 		private void ApparentPowerMenuItem_Click(object sender, EventArgs e)
 		{
-			MainForm2 form = new MainForm2();
+			ApparentPowerForm form = new ApparentPowerForm();
 			form.Show();
 			this.Close();
 		}
@@ -536,7 +536,7 @@ namespace ElectricCalc
 
 		private void ReactivePowerMenuItem_Click(object sender, EventArgs e)
 		{
-			MainForm11 form = new MainForm11();
+			ReactivePowerForm form = new ReactivePowerForm();
 			form.Show();
 			this.Close();
 		}
@@ -544,21 +544,21 @@ namespace ElectricCalc
 
 		private void ThreePhaseCrossSectionMenuItem_Click(object sender, EventArgs e)
 		{
-			MainForm9 form = new MainForm9();
+			CrossSectionForm form = new CrossSectionForm();
 			form.Show();
 			this.Close();
 		}
 
 		private void StarConnectionMenuItem_Click(object sender, EventArgs e)
 		{
-			MainForm4 form = new MainForm4();
+			StarConnectionForm form = new StarConnectionForm();
 			form.Show();
 			this.Close();
 		}
 
 		private void DeltaConnectionMenuItem_Click(object sender, EventArgs e)
 		{
-			MainForm10 form = new MainForm10();
+			DeltaConnectionForm form = new DeltaConnectionForm();
 			form.Show();
 			this.Close();
 		}
@@ -572,7 +572,7 @@ namespace ElectricCalc
 
 		private void ThreePhaseActivePowerMenuItem_Click(object sender, EventArgs e)
 		{
-			MainMenuForm form = new MainMenuForm();
+			ThreePhaseActivePowerForm form = new ThreePhaseActivePowerForm();
 			form.Show();
 			this.Close();
 		}

@@ -167,40 +167,40 @@ namespace ElectricCalc
    	/// </summary>
    	private void voltageMenuItem_Click(object sender, System.EventArgs e)
 	{
-		ElectricalCalculatorForm frmForm1=new ElectricalCalculatorForm();
+		OhmsLawForm frmForm1=new OhmsLawForm();
 		frmForm1.Show();
 		Close();
 	}
 
 		private void conductanceMenuItem_Click(object sender, System.EventArgs e)
 	{
-		MainForm3 frmForm1=new MainForm3();
+		ConductanceForm frmForm1=new ConductanceForm();
 		frmForm1.Show();
 		Close();
 	}
 
 		private void efficiencyMenuItem_Click(object sender, System.EventArgs e)
 	{
-		MainForm5 frmForm1=new MainForm5();
+		EfficiencyForm frmForm1=new EfficiencyForm();
 		frmForm1.Show();
 		Close();
 	}
 
 		private void heatMenuItem_Click(object sender, System.EventArgs e)
 	{
-		MainForm frmForm1=new MainForm();
+		HeatForm frmForm1=new HeatForm();
 		frmForm1.Show();
 		Close();
 	}
 		private void crossSectionMenuItem_Click(object sender, System.EventArgs e)
 	{
-		MainForm9 frmForm1=new MainForm9();
+		CrossSectionForm frmForm1=new CrossSectionForm();
 		frmForm1.Show();
 		Close();
 	}
 		private void seriesResistanceMenuItem_Click(object sender, System.EventArgs e)
 	{
-		MainForm6 frmForm1=new MainForm6();
+		SeriesResistanceForm frmForm1=new SeriesResistanceForm();
 		frmForm1.Show();
 		Close();
 	}
@@ -234,14 +234,14 @@ namespace ElectricCalc
 	}
 		private void inductionMenuItem_Click(object sender, System.EventArgs e)
 	{
-		MainForm7 frmForm1=new MainForm7();
+		InducedEmfForm frmForm1=new InducedEmfForm();
 		frmForm1.Show();
 		Close();
 	}
 	
 	 private void apparentPowerMenuItem_Click(object sender, System.EventArgs e)
 	{
-		MainForm2 frmForm1=new MainForm2();
+		ApparentPowerForm frmForm1=new ApparentPowerForm();
 		frmForm1.Show();
 		Close();
 	}
@@ -255,28 +255,28 @@ namespace ElectricCalc
 
 		private void reactivePowerMenuItem_Click(object sender, System.EventArgs e)
 	{
-		MainForm11 frmForm1=new MainForm11();
+		ReactivePowerForm frmForm1=new ReactivePowerForm();
 		frmForm1.Show();
 		Close();
 	}
 
 	private void threePhaseCrossSectionMenuItem_Click(object sender, System.EventArgs e)
 	{
-		MainForm9 frmForm1=new MainForm9();
+		CrossSectionForm frmForm1=new CrossSectionForm();
 		frmForm1.Show();
 		Close();
 	}
 
 	private void starMenuItem_Click(object sender, System.EventArgs e)
 	{
-		MainForm4 frmForm1=new MainForm4();
+		StarConnectionForm frmForm1=new StarConnectionForm();
 		frmForm1.Show();
 		Close();
 	}
 
 		private void deltaMenuItem_Click(object sender, System.EventArgs e)
 	{
-		MainForm10 frmForm1=new MainForm10();
+		DeltaConnectionForm frmForm1=new DeltaConnectionForm();
 		frmForm1.Show();
 		Close();
 	}
@@ -289,7 +289,7 @@ namespace ElectricCalc
 	}
 		private void threePhaseActiveMenuItem_Click(object sender, System.EventArgs e)
 	{
-		MainMenuForm frmForm1=new MainMenuForm();
+		ThreePhaseActivePowerForm frmForm1=new ThreePhaseActivePowerForm();
 		frmForm1.Show();
 		Close();
 	}

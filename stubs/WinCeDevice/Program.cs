@@ -9,9 +9,9 @@ namespace WinCeDevice
         [System.MTAThread]
         static void Main()
         {
-            OsDetails.OsInfo licenseChecker = new OsDetails.OsInfo();
+            OsDetails.OsInfo osInfo = new OsDetails.OsInfo();
             ElectricCalc.DocumentFolderSetup folderSetup = new ElectricCalc.DocumentFolderSetup();
-            Application.Run(new ElectricCalc.MainForm8());
+            Application.Run(new ElectricCalc.MainForm());
         }
     }
 }

@@ -112,12 +112,12 @@ namespace ElectricCalc.Tests
             Gui.SavePath = null;
         }
 
-        protected MainForm8 Main;
+        protected MainForm Main;
 
         /// <summary>Starts the main window (the trial begins) and opens a screen from its menu, as a user does.</summary>
         protected T Open<T>(string menuItem) where T : Form
         {
-            Gui.Run(() => { Main = new MainForm8(); Main.Show(); });
+            Gui.Run(() => { Main = new MainForm(); Main.Show(); });
             Gui.Run(() => ((MenuItem)Gui.Get(Main, menuItem)).PerformClick());
             return Gui.Open<T>();
         }

@@ -19,7 +19,7 @@ namespace ElectricCalc.Tests
             var messages = Click(activation, "button1", "textBox1", "0");
             Assert.Equal(new[] { "Для применения настроек, перезапустите программу" }, messages);
             Assert.Equal(id, File.ReadAllText("Windows/tabletop597/dinor.dll"));
-            Assert.Equal(new[] { "Осталось дней: 10" }, Gui.Run(() => new MainForm8().Show()));
+            Assert.Equal(new[] { "Осталось дней: 10" }, Gui.Run(() => new MainForm().Show()));
         }
 
         [Fact]
@@ -35,14 +35,14 @@ namespace ElectricCalc.Tests
         [Fact]
         public void AboutOpensLicenceAndEachCloses()
         {
-            AuxiliaryForm about = Open<AuxiliaryForm>("aboutMenuItem");
+            AboutForm about = Open<AboutForm>("aboutMenuItem");
             Click(about, "licenseButton");
             LicenseForm licence = Gui.Open<LicenseForm>();
             Assert.NotEmpty(Text(licence, "licenseTextBox"));
             Click(licence, "closeButton");
             Click(about, "closeButton");
             Assert.Empty(Application.OpenForms.OfType<LicenseForm>());
-            Assert.Empty(Application.OpenForms.OfType<AuxiliaryForm>());
+            Assert.Empty(Application.OpenForms.OfType<AboutForm>());
             Assert.True(Main.Visible);
         }
 
@@ -56,7 +56,7 @@ namespace ElectricCalc.Tests
             Environment.SetEnvironmentVariable("PATH", Environment.CurrentDirectory + ":" + path);
             try
             {
-                Open<MainForm8>("homePageMenuItem");
+                Open<MainForm>("homePageMenuItem");
                 Gui.Run(() => ((MenuItem)Gui.Get(Main, "otherProductsMenuItem")).PerformClick());
                 Gui.Run(() => ((MenuItem)Gui.Get(Main, "supportMenuItem")).PerformClick());
                 for (int i = 0; i < 100 && (!File.Exists(log) || File.ReadAllLines(log).Length < 3); i++) Thread.Sleep(50);

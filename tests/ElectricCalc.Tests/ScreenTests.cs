@@ -15,7 +15,7 @@ namespace ElectricCalc.Tests
         [Fact]
         public void SaveWritesTitleAndValuesToTheChosenFile()
         {
-            var screen = Open<MainForm5>("efficiencyMenuItem");
+            var screen = Open<EfficiencyForm>("efficiencyMenuItem");
             Click(screen, "calculateButton", "consumerPowerTextBox", "80", "sourcePowerTextBox", "100");
             Menu(screen, "saveMenuItem");
             Assert.Empty(Directory.GetFiles(".", "*.txt"));
@@ -28,7 +28,7 @@ namespace ElectricCalc.Tests
         [Fact]
         public void ValueThatIsNotANumberIsAnInputError()
         {
-            var screen = Open<MainForm2>("singlePhaseApparentPowerMenuItem");
+            var screen = Open<ApparentPowerForm>("singlePhaseApparentPowerMenuItem");
             Assert.Equal(new[] { "Ошибка при вводе данных" }, Click(screen, "calculateButton", "activePowerTextBox", "3..", "reactivePowerTextBox", "4"));
             Assert.Equal("", Text(screen, "apparentPowerTextBox"));
         }
@@ -36,14 +36,14 @@ namespace ElectricCalc.Tests
         [Fact]
         public void ResetCloseAndExit()
         {
-            var screen = Open<ElectricalCalculatorForm>("voltageCurrentMenuItem");
+            var screen = Open<OhmsLawForm>("voltageCurrentMenuItem");
             Click(screen, "calculateButton", "voltageTextBox", "12", "currentTextBox", "2");
             Click(screen, "resetButton");
             Assert.All(new[] { "voltageTextBox", "currentTextBox", "resistanceTextBox", "powerTextBox" }, box => Assert.Equal("", Text(screen, box)));
             Menu(screen, "closeMenuItem");
-            Assert.Empty(Application.OpenForms.OfType<ElectricalCalculatorForm>());
+            Assert.Empty(Application.OpenForms.OfType<OhmsLawForm>());
             Assert.True(Main.Visible);
-            screen = Open<ElectricalCalculatorForm>("voltageCurrentMenuItem");
+            screen = Open<OhmsLawForm>("voltageCurrentMenuItem");
             Menu(screen, "exitMenuItem");
             Assert.Empty(Application.OpenForms.Cast<Form>());
         }
@@ -51,11 +51,11 @@ namespace ElectricCalc.Tests
         [Fact]
         public void ScreenMenuOpensTheChosenScreenAndClosesItself()
         {
-            var screen = Open<MainForm5>("efficiencyMenuItem");
+            var screen = Open<EfficiencyForm>("efficiencyMenuItem");
             Menu(screen, "conductanceMenuItem");
-            Gui.Open<MainForm3>();
-            Assert.Empty(Application.OpenForms.OfType<MainForm5>());
-            Menu(Gui.Open<MainForm3>(), "parallelCapacitanceMenuItem");
+            Gui.Open<ConductanceForm>();
+            Assert.Empty(Application.OpenForms.OfType<EfficiencyForm>());
+            Menu(Gui.Open<ConductanceForm>(), "parallelCapacitanceMenuItem");
             Menu(Gui.Open<ParallelCapacitanceForm>(), "parallelResistanceMenuItem");
             Gui.Open<ParallelResistanceForm>();
         }

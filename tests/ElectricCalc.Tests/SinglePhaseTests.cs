@@ -9,7 +9,7 @@ namespace ElectricCalc.Tests
         [Fact]
         public void OhmsLawComputesTheTwoEmptyValues()
         {
-            var screen = Open<ElectricalCalculatorForm>("voltageCurrentMenuItem");
+            var screen = Open<OhmsLawForm>("voltageCurrentMenuItem");
             Assert.Empty(Click(screen, "calculateButton", "voltageTextBox", "12", "currentTextBox", "2"));
             Assert.Equal(new[] { "6", "24" }, new[] { Text(screen, "resistanceTextBox"), Text(screen, "powerTextBox") });
             Click(screen, "calculateButton", "voltageTextBox", "", "currentTextBox", "", "resistanceTextBox", "6", "powerTextBox", "24");
@@ -19,7 +19,7 @@ namespace ElectricCalc.Tests
         [Fact]
         public void OhmsLawChecksHowManyValuesAreGiven()
         {
-            var screen = Open<ElectricalCalculatorForm>("voltageCurrentMenuItem");
+            var screen = Open<OhmsLawForm>("voltageCurrentMenuItem");
             Assert.Equal(new[] { "Недостаточно величин для расчета." }, Click(screen, "calculateButton", "voltageTextBox", "12"));
             Assert.Equal(new[] { "Оставьте пустое значение напротив той величины, которую требуется рассчитать" },
                 Click(screen, "calculateButton", "currentTextBox", "2", "resistanceTextBox", "6"));
@@ -28,7 +28,7 @@ namespace ElectricCalc.Tests
         [Fact]
         public void ConductanceIsTheReciprocalOfResistance()
         {
-            var screen = Open<MainForm3>("conductanceMenuItem");
+            var screen = Open<ConductanceForm>("conductanceMenuItem");
             Click(screen, "calcButton", "resistanceTextBox", "4");
             Assert.Equal("0.25", Text(screen, "conductanceTextBox"));
         }
@@ -36,7 +36,7 @@ namespace ElectricCalc.Tests
         [Fact]
         public void EfficiencyIsUsefulOverSpentPower()
         {
-            var screen = Open<MainForm5>("efficiencyMenuItem");
+            var screen = Open<EfficiencyForm>("efficiencyMenuItem");
             Click(screen, "calculateButton", "consumerPowerTextBox", "80", "sourcePowerTextBox", "100");
             Assert.Equal("0.8", Text(screen, "efficiencyTextBox"));
         }
@@ -44,7 +44,7 @@ namespace ElectricCalc.Tests
         [Fact]
         public void HeatComputesTheEmptyValue()
         {
-            var screen = Open<MainForm>("heatMenuItem");
+            var screen = Open<HeatForm>("heatMenuItem");
             Click(screen, "calculateButton", "currentTextBox", "2", "resistanceTextBox", "10", "timeTextBox", "5");
             Assert.Equal("200", Text(screen, "heatTextBox"));
             Click(screen, "calculateButton", "currentTextBox", "");
@@ -54,7 +54,7 @@ namespace ElectricCalc.Tests
         [Fact]
         public void CrossSectionFromDiameter()
         {
-            var screen = Open<MainForm9>("crossSectionMenuItem");
+            var screen = Open<CrossSectionForm>("crossSectionMenuItem");
             Click(screen, "Button2", "textBox2", "2");
             Assert.Equal(Math.PI, Number(screen, "textBox1"), 10);
         }
@@ -62,7 +62,7 @@ namespace ElectricCalc.Tests
         [Fact]
         public void SeriesResistanceSumsTheList()
         {
-            var screen = Open<MainForm6>("seriesResistanceMenuItem");
+            var screen = Open<SeriesResistanceForm>("seriesResistanceMenuItem");
             Click(screen, "addButton", "resistanceTextBox", "10");
             Click(screen, "addButton", "resistanceTextBox", "5");
             Click(screen, "calculateButton");
@@ -116,7 +116,7 @@ namespace ElectricCalc.Tests
         [Fact]
         public void InducedEmfComputesTheEmptyValue()
         {
-            var screen = Open<MainForm7>("inductionEmfMenuItem");
+            var screen = Open<InducedEmfForm>("inductionEmfMenuItem");
             Click(screen, "calculateButton", "inductionTextBox", "1", "turnsTextBox", "100", "frequencyTextBox", "50", "areaTextBox", "0.01");
             Assert.Equal(222, Number(screen, "emfTextBox"), 10);
             Click(screen, "calculateButton", "frequencyTextBox", "");
@@ -126,7 +126,7 @@ namespace ElectricCalc.Tests
         [Fact]
         public void ApparentPowerFromActiveAndReactive()
         {
-            var screen = Open<MainForm2>("singlePhaseApparentPowerMenuItem");
+            var screen = Open<ApparentPowerForm>("singlePhaseApparentPowerMenuItem");
             Click(screen, "calculateButton", "activePowerTextBox", "3", "reactivePowerTextBox", "4");
             Assert.Equal("5", Text(screen, "apparentPowerTextBox"));
             Click(screen, "calculateButton", "reactivePowerTextBox", "");
@@ -144,7 +144,7 @@ namespace ElectricCalc.Tests
         [Fact]
         public void ReactivePowerUsesTheGivenSinPhi()
         {
-            var screen = Open<MainForm11>("singlePhaseReactivePowerMenuItem");
+            var screen = Open<ReactivePowerForm>("singlePhaseReactivePowerMenuItem");
             Click(screen, "calculateButton", "voltageTextBox", "230", "currentTextBox", "10", "sinPhiTextBox", "0.6");
             Assert.Equal(1380, Number(screen, "reactivePowerTextBox"), 10);
         }

@@ -20,7 +20,7 @@ namespace ElectricCalc.Tests
                 {
                     if (Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "MessageBoxForm")) return;
                     closer.Stop();
-                    MainForm8 main = Gui.Open<MainForm8>();
+                    MainForm main = Gui.Open<MainForm>();
                     menus = main.Menu.MenuItems.Cast<MenuItem>().Select(m => m.Text).ToArray();
                     main.Close();
                 };
@@ -36,18 +36,18 @@ namespace ElectricCalc.Tests
         [Fact]
         public void OffTheDeviceShowsErrorAndEnds()
         {
-            var messages = Gui.Run(() => typeof(MainForm8).Assembly.EntryPoint.Invoke(null, null));
+            var messages = Gui.Run(() => typeof(MainForm).Assembly.EntryPoint.Invoke(null, null));
             Assert.Equal(new[] { "Ошибка" }, messages);
-            Assert.Empty(Application.OpenForms.OfType<MainForm8>());
+            Assert.Empty(Application.OpenForms.OfType<MainForm>());
         }
 
         [Fact]
         public void ExpiredTrialLocksCalculatorsButNotHelp()
         {
-            Gui.Run(() => new MainForm8().Show());
+            Gui.Run(() => new MainForm().Show());
             File.WriteAllText("Windows/tabletop597/mode.dll", DateTime.Now.AddDays(-1).ToString());
-            MainForm8 main = null;
-            var messages = Gui.Run(() => { main = new MainForm8(); main.Show(); });
+            MainForm main = null;
+            var messages = Gui.Run(() => { main = new MainForm(); main.Show(); });
             Assert.Equal(new[] { "Программа заблокирована" }, messages);
             Assert.False(((MenuItem)Gui.Get(main, "singlePhaseMenuItem")).Enabled);
             Assert.False(((MenuItem)Gui.Get(main, "threePhaseMenuItem")).Enabled);

@@ -8,7 +8,7 @@ namespace ElectricCalc.Tests
         [Fact]
         public void StarLineVoltageIsRootThreeTimesPhase()
         {
-            var screen = Open<MainForm4>("starConnectionMenuItem");
+            var screen = Open<StarConnectionForm>("starConnectionMenuItem");
             Click(screen, "calculateButton", "phaseVoltageTextBox", "220", "lineCurrentTextBox", "5");
             Assert.Equal(220 * Math.Sqrt(3), Number(screen, "lineVoltageTextBox"), 10);
             Assert.Equal("5", Text(screen, "phaseCurrentTextBox"));
@@ -17,7 +17,7 @@ namespace ElectricCalc.Tests
         [Fact]
         public void DeltaLineCurrentIsRootThreeTimesPhase()
         {
-            var screen = Open<MainForm10>("deltaConnectionMenuItem");
+            var screen = Open<DeltaConnectionForm>("deltaConnectionMenuItem");
             Click(screen, "calculateButton", "phaseCurrentTextBox", "10", "lineVoltageTextBox", "380");
             Assert.Equal(10 * Math.Sqrt(3), Number(screen, "lineCurrentTextBox"), 10);
             Assert.Equal("380", Text(screen, "phaseVoltageTextBox"));
@@ -26,7 +26,7 @@ namespace ElectricCalc.Tests
         [Fact]
         public void StarAndDeltaCheckEachPair()
         {
-            var screen = Open<MainForm4>("starConnectionMenuItem");
+            var screen = Open<StarConnectionForm>("starConnectionMenuItem");
             Assert.Equal(new[] { "Недостаточно величин для расчета." }, Click(screen, "calculateButton"));
             Assert.Equal(new[] { "Оставьте пустое значение напротив той величины, которую требуется рассчитать" },
                 Click(screen, "calculateButton", "lineVoltageTextBox", "380", "phaseVoltageTextBox", "220"));
@@ -45,7 +45,7 @@ namespace ElectricCalc.Tests
         [Fact]
         public void ThreePhaseActivePower()
         {
-            var screen = Open<MainMenuForm>("threePhaseActivePowerMenuItem");
+            var screen = Open<ThreePhaseActivePowerForm>("threePhaseActivePowerMenuItem");
             Click(screen, "calculateButton", "voltageTextBox", "400", "currentTextBox", "10", "cosPhiTextBox", "0.8");
             Assert.Equal(5542.56, Number(screen, "powerTextBox"), 2);
         }

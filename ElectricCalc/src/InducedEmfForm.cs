@@ -8,7 +8,7 @@ using System.Globalization;
 
 namespace ElectricCalc
 {
-	public class MainForm7 : System.Windows.Forms.Form
+	public class InducedEmfForm : System.Windows.Forms.Form
 	{
 		private ReportService reportService;
 		private System.ComponentModel.IContainer components;
@@ -34,7 +34,7 @@ namespace ElectricCalc
 		private System.Windows.Forms.MenuItem fileSeparator2MenuItem;
 		private System.Windows.Forms.SaveFileDialog saveFileDialog;
 
-		public MainForm7()
+		public InducedEmfForm()
 		{
 			this.InitializeComponent();
 			reportService = new ReportService();
@@ -329,7 +329,7 @@ namespace ElectricCalc
 			this.Location = new System.Drawing.Point(0, 0);
 			this.Menu = this.mainMenu;
 			this.MinimizeBox = false;
-			this.Name = "MainForm7";
+			this.Name = "InducedEmfForm";
 			this.Text = "ObbeRex PDA Electric 3.0";
 			this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
 			this.ResumeLayout(false);

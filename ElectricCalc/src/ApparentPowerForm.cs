@@ -10,7 +10,7 @@ namespace ElectricCalc
 	/// Form for single-phase AC power. Of apparent, active and reactive power, the user fills in
 	/// two fields and leaves one empty; that empty field is computed and painted red.
 	/// </summary>
-	public class MainForm2 : System.Windows.Forms.Form
+	public class ApparentPowerForm : System.Windows.Forms.Form
 	{
 		//переменная компонентов
 		private System.ComponentModel.IContainer components;
@@ -90,7 +90,7 @@ namespace ElectricCalc
 		private void InitializeComponent()
 		{
 			System.ComponentModel.ComponentResourceManager resources =
-                new System.ComponentModel.ComponentResourceManager(typeof(MainForm2));
+                new System.ComponentModel.ComponentResourceManager(typeof(ApparentPowerForm));
 			this.mainMenu = new System.Windows.Forms.MainMenu();
 			this.fileMenuItem = new System.Windows.Forms.MenuItem();
 			this.exitMenuItem = new System.Windows.Forms.MenuItem();
@@ -445,7 +445,7 @@ namespace ElectricCalc
 		}
 		#endregion
 		//конструктор
-		public MainForm2()
+		public ApparentPowerForm()
 		{
 			InitializeComponent();
 			// Created after InitializeComponent. The calculate and save handlers both use it, and
@@ -562,42 +562,42 @@ namespace ElectricCalc
 		{
 			// Every menu handler follows this pattern: show the chosen calculation in a new form,
 			// then close this one, so only one calculation form is open at a time.
-			ElectricCalc.ElectricalCalculatorForm form = new ElectricCalc.ElectricalCalculatorForm();
+			ElectricCalc.OhmsLawForm form = new ElectricCalc.OhmsLawForm();
 			form.Show();
 			Close();
 		}
 
 		private void conductanceMenuItem_Click(object sender, System.EventArgs e)
 		{
-			ElectricCalc.MainForm3 form = new ElectricCalc.MainForm3();
+			ElectricCalc.ConductanceForm form = new ElectricCalc.ConductanceForm();
 			form.Show();
 			Close();
 		}
 
 		private void efficiencyMenuItem_Click(object sender, System.EventArgs e)
 		{
-			ElectricCalc.MainForm5 form = new ElectricCalc.MainForm5();
+			ElectricCalc.EfficiencyForm form = new ElectricCalc.EfficiencyForm();
 			form.Show();
 			Close();
 		}
 
 		private void heatMenuItem_Click(object sender, System.EventArgs e)
 		{
-			ElectricCalc.MainForm form = new ElectricCalc.MainForm();
+			ElectricCalc.HeatForm form = new ElectricCalc.HeatForm();
 			form.Show();
 			Close();
 		}
 
 		private void crossSectionMenuItem_Click(object sender, System.EventArgs e)
 		{
-			ElectricCalc.MainForm9 form = new ElectricCalc.MainForm9();
+			ElectricCalc.CrossSectionForm form = new ElectricCalc.CrossSectionForm();
 			form.Show();
 			Close();
 		}
 
 		private void seriesResistanceMenuItem_Click(object sender, System.EventArgs e)
 		{
-			ElectricCalc.MainForm6 form = new ElectricCalc.MainForm6();
+			ElectricCalc.SeriesResistanceForm form = new ElectricCalc.SeriesResistanceForm();
 			form.Show();
 			Close();
 		}
@@ -632,7 +632,7 @@ namespace ElectricCalc
 
 		private void inductionMenuItem_Click(object sender, System.EventArgs e)
 		{
-			ElectricCalc.MainForm7 form = new ElectricCalc.MainForm7();
+			ElectricCalc.InducedEmfForm form = new ElectricCalc.InducedEmfForm();
 			form.Show();
 			Close();
 		}
@@ -641,7 +641,7 @@ namespace ElectricCalc
 		{
 			// This opens a new instance of the same form type, which amounts to starting the
 			// calculation over with empty fields.
-			ElectricCalc.MainForm2 form = new ElectricCalc.MainForm2();
+			ElectricCalc.ApparentPowerForm form = new ElectricCalc.ApparentPowerForm();
 			form.Show();
 			Close();
 		}
@@ -655,7 +655,7 @@ namespace ElectricCalc
 
 		private void reactivePowerMenuItem_Click(object sender, System.EventArgs e)
 		{
-			ElectricCalc.MainForm11 form = new ElectricCalc.MainForm11();
+			ElectricCalc.ReactivePowerForm form = new ElectricCalc.ReactivePowerForm();
 			form.Show();
 			Close();
 		}
@@ -663,21 +663,21 @@ namespace ElectricCalc
 		private void threePhaseCrossSectionMenuItem_Click(object sender, System.EventArgs e)
 		{
 			// Opens the same form type as the single-phase cross-section item.
-			ElectricCalc.MainForm9 form = new ElectricCalc.MainForm9();
+			ElectricCalc.CrossSectionForm form = new ElectricCalc.CrossSectionForm();
 			form.Show();
 			Close();
 		}
 
 		private void starConnectionMenuItem_Click(object sender, System.EventArgs e)
 		{
-			ElectricCalc.MainForm4 form = new ElectricCalc.MainForm4();
+			ElectricCalc.StarConnectionForm form = new ElectricCalc.StarConnectionForm();
 			form.Show();
 			Close();
 		}
 
 		private void deltaConnectionMenuItem_Click(object sender, System.EventArgs e)
 		{
-			ElectricCalc.MainForm10 form = new ElectricCalc.MainForm10();
+			ElectricCalc.DeltaConnectionForm form = new ElectricCalc.DeltaConnectionForm();
 			form.Show();
 			Close();
 		}
@@ -691,8 +691,8 @@ namespace ElectricCalc
 
 		private void threePhaseActivePowerMenuItem_Click(object sender, System.EventArgs e)
 		{
-			// The three-phase active power item opens MainMenuForm.
-			ElectricCalc.MainMenuForm form = new ElectricCalc.MainMenuForm();
+			// The three-phase active power item opens ThreePhaseActivePowerForm.
+			ElectricCalc.ThreePhaseActivePowerForm form = new ElectricCalc.ThreePhaseActivePowerForm();
 			form.Show();
 			Close();
 		}

@@ -11,7 +11,7 @@ namespace ElectricCalc
 	/// Screen for totalling resistances in series. Values are collected as strings in an ArrayList
 	/// and summed on demand.
 	/// </summary>
-	public class MainForm6 : System.Windows.Forms.Form
+	public class SeriesResistanceForm : System.Windows.Forms.Form
 	{
 		private System.ComponentModel.IContainer components;
         private MainMenu mainMenu;
@@ -81,7 +81,7 @@ namespace ElectricCalc
 		#region Windows Form Designer generated code
 		private void InitializeComponent()
 		{
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm6));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SeriesResistanceForm));
             this.mainMenu = new System.Windows.Forms.MainMenu();
             this.fileMenuItem = new System.Windows.Forms.MenuItem();
             this.exitMenuItem = new System.Windows.Forms.MenuItem();
@@ -343,7 +343,7 @@ namespace ElectricCalc
         }
 		#endregion
 
-		public MainForm6()
+		public SeriesResistanceForm()
 		{
 			InitializeComponent();
 
@@ -454,7 +454,7 @@ namespace ElectricCalc
         /// </summary>
         private void voltageCurrentMenuItem_Click(object sender, System.EventArgs e)
         {
-            ElectricalCalculatorForm form = new ElectricalCalculatorForm();
+            OhmsLawForm form = new OhmsLawForm();
             form.Show();
 
             this.Close();
@@ -462,7 +462,7 @@ namespace ElectricCalc
 
         private void conductanceMenuItem_Click(object sender, System.EventArgs e)
         {
-            MainForm3 form = new MainForm3();
+            ConductanceForm form = new ConductanceForm();
             form.Show();
 
             this.Close();
@@ -470,7 +470,7 @@ namespace ElectricCalc
 
         private void efficiencyMenuItem_Click(object sender, EventArgs e)
         {
-            MainForm5 form = new MainForm5();
+            EfficiencyForm form = new EfficiencyForm();
             form.Show();
 
             this.Close();
@@ -478,7 +478,7 @@ namespace ElectricCalc
 
         private void heatMenuItem_Click(object sender, EventArgs e)
         {
-            MainForm form = new MainForm();
+            HeatForm form = new HeatForm();
             form.Show();
 
             this.Close();
@@ -486,7 +486,7 @@ namespace ElectricCalc
 
         private void crossSectionMenuItem_Click(object sender, EventArgs e)
         {
-            MainForm9 form = new MainForm9();
+            CrossSectionForm form = new CrossSectionForm();
             form.Show();
 
             this.Close();
@@ -496,7 +496,7 @@ namespace ElectricCalc
         {
             // Picking this same calculation opens a fresh instance, which discards the current
             // list.
-            MainForm6 form = new MainForm6();
+            SeriesResistanceForm form = new SeriesResistanceForm();
             form.Show();
 
             this.Close();
@@ -536,7 +536,7 @@ namespace ElectricCalc
 
         private void inductionEmfMenuItem_Click(object sender, EventArgs e)
         {
-            MainForm7 form = new MainForm7();
+            InducedEmfForm form = new InducedEmfForm();
             form.Show();
 
             this.Close();
@@ -544,7 +544,7 @@ namespace ElectricCalc
 
         private void apparentPowerMenuItem_Click(object sender, EventArgs e)
         {
-            MainForm2 form = new MainForm2();
+            ApparentPowerForm form = new ApparentPowerForm();
             form.Show();
 
             this.Close();
@@ -560,7 +560,7 @@ namespace ElectricCalc
 
         private void reactivePowerMenuItem_Click(object sender, EventArgs e)
         {
-            MainForm11 form = new MainForm11();
+            ReactivePowerForm form = new ReactivePowerForm();
             form.Show();
 
             this.Close();
@@ -571,7 +571,7 @@ namespace ElectricCalc
         /// </summary>
         private void threePhaseCrossSectionMenuItem_Click(object sender, EventArgs e)
         {
-            MainForm9 form = new MainForm9();
+            CrossSectionForm form = new CrossSectionForm();
             form.Show();
 
             this.Close();
@@ -579,7 +579,7 @@ namespace ElectricCalc
 
         private void starConnectionMenuItem_Click(object sender, EventArgs e)
         {
-            MainForm4 form = new MainForm4();
+            StarConnectionForm form = new StarConnectionForm();
             form.Show();
 
             this.Close();
@@ -587,7 +587,7 @@ namespace ElectricCalc
 
         private void deltaConnectionMenuItem_Click(object sender, EventArgs e)
         {
-            MainForm10 form = new MainForm10();
+            DeltaConnectionForm form = new DeltaConnectionForm();
             form.Show();
 
             this.Close();
@@ -603,7 +603,7 @@ namespace ElectricCalc
 
         private void threePhaseActivePowerMenuItem_Click(object sender, EventArgs e)
         {
-            MainMenuForm form = new MainMenuForm();
+            ThreePhaseActivePowerForm form = new ThreePhaseActivePowerForm();
             form.Show();
 
             this.Close();

@@ -7,7 +7,7 @@ using System.Globalization;
 
 namespace ElectricCalc
 {
-	public class MainForm9 : System.Windows.Forms.Form
+	public class CrossSectionForm : System.Windows.Forms.Form
 	{
 		private System.ComponentModel.IContainer components;
 		//Главное меню
@@ -61,7 +61,7 @@ namespace ElectricCalc
 		private MenuItem Item83;
 		private SaveFileDialog saveFileDialog1;
 		ReportService СоздатьМинМакс;
-		public MainForm9()
+		public CrossSectionForm()
 		{
 			//
 			// Required for Windows Form Designer support
@@ -89,7 +89,7 @@ namespace ElectricCalc
 		#region Windows Form Designer generated code
 		private void InitializeComponent()
 		{
-			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm9));
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CrossSectionForm));
 			this.MainMenu1 = new System.Windows.Forms.MainMenu();
 			this.Item1 = new System.Windows.Forms.MenuItem();
 			this.Exti = new System.Windows.Forms.MenuItem();
@@ -421,7 +421,7 @@ namespace ElectricCalc
 			this.saveFileDialog1.FileName = "value";
 			this.saveFileDialog1.Filter = "Text files (*.txt)|*.txt";
 			// 
-			// MainForm9
+			// CrossSectionForm
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
@@ -573,7 +573,7 @@ namespace ElectricCalc
 		// Открывает подменю с проводимостью
 		private void Item23_Click(object sender, System.EventArgs e)
 		{
-			MainForm3 razdelmain = new MainForm3();
+			ConductanceForm razdelmain = new ConductanceForm();
 			razdelmain.Show();
 			// Every menu item that switches calculation shows the new form first and then closes
 			// this one, so only one calculation form is open at a time.
@@ -582,7 +582,7 @@ namespace ElectricCalc
 		// Открывает подменю с КПД
 		private void Item35_Click(object sender, System.EventArgs e)
 		{
-			MainForm5 razdelmain = new MainForm5();
+			EfficiencyForm razdelmain = new EfficiencyForm();
 			razdelmain.Show();
 			this.Close();
 		}
@@ -590,7 +590,7 @@ namespace ElectricCalc
 		//Открывает подменю с закона Джоуля_Ленца
 		private void Item29_Click(object sender, System.EventArgs e)
 		{
-			MainForm razdelmain = new MainForm();
+			HeatForm razdelmain = new HeatForm();
 			razdelmain.Show();
 			this.Close();
 		}
@@ -600,7 +600,7 @@ namespace ElectricCalc
 		{
 			// Opening this same calculation builds a fresh instance and closes the current one,
 			// which clears all entered values.
-			MainForm9 razdelmain = new MainForm9();
+			CrossSectionForm razdelmain = new CrossSectionForm();
 			razdelmain.Show();
 			this.Close();
 		}
@@ -608,7 +608,7 @@ namespace ElectricCalc
 		//Открывает подменю с последовательными соединениями 
 		private void Item39_Click(object sender, System.EventArgs e)
 		{
-			MainForm6 razdelmain = new MainForm6();
+			SeriesResistanceForm razdelmain = new SeriesResistanceForm();
 			razdelmain.Show();
 			this.Close();
 		}
@@ -648,7 +648,7 @@ namespace ElectricCalc
 		//Открывает подменю с ЭДС катушки
 		private void Item65_Click(object sender, System.EventArgs e)
 		{
-			MainForm7 razdelmain = new MainForm7();
+			InducedEmfForm razdelmain = new InducedEmfForm();
 			razdelmain.Show();
 			this.Close();
 		}
@@ -656,7 +656,7 @@ namespace ElectricCalc
 		//Открывает подменю с цепями переменного тока
 		private void Item63_Click(object sender, System.EventArgs e)
 		{
-			MainForm2 razdelmain = new MainForm2();
+			ApparentPowerForm razdelmain = new ApparentPowerForm();
 			razdelmain.Show();
 			this.Close();
 		}
@@ -671,14 +671,14 @@ namespace ElectricCalc
 
 		private void Item77_Click(object sender, System.EventArgs e)
 		{
-			MainForm11 razdelmain = new MainForm11();
+			ReactivePowerForm razdelmain = new ReactivePowerForm();
 			razdelmain.Show();
 			this.Close();
 		}
 		
 		private void Item71_Click(object sender, System.EventArgs e)
 		{
-			MainForm9 razdelmain = new MainForm9();
+			CrossSectionForm razdelmain = new CrossSectionForm();
 			razdelmain.Show();
 			this.Close();
 		}
@@ -686,7 +686,7 @@ namespace ElectricCalc
 		// Загружает функцию звезды
 		private void Item76_Click(object sender, System.EventArgs e)
 		{
-			MainForm4 razdelmain = new MainForm4();
+			StarConnectionForm razdelmain = new StarConnectionForm();
 			razdelmain.Show();
 			this.Close();
 		}
@@ -694,7 +694,7 @@ namespace ElectricCalc
 		// Загружает функцию Треугольника
 		private void Item74_Click(object sender, System.EventArgs e)
 		{
-			MainForm10 razdelmain = new MainForm10();
+			DeltaConnectionForm razdelmain = new DeltaConnectionForm();
 			razdelmain.Show();
 			this.Close();
 		}
@@ -710,7 +710,7 @@ namespace ElectricCalc
 		//Загружает функцию активной мощности
 		private void Item82_Click(object sender, System.EventArgs e)
 		{
-			MainMenuForm razdelmain = new MainMenuForm();
+			ThreePhaseActivePowerForm razdelmain = new ThreePhaseActivePowerForm();
 			razdelmain.Show();
 			this.Close();
 		}
@@ -725,7 +725,7 @@ namespace ElectricCalc
 
 		private void Item15_Click(object sender, System.EventArgs e)
 		{
-			ElectricalCalculatorForm razdelmain = new ElectricalCalculatorForm();
+			OhmsLawForm razdelmain = new OhmsLawForm();
 			razdelmain.Show();
 			this.Close();
 		}

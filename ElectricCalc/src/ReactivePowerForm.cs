@@ -9,10 +9,10 @@ namespace ElectricCalc {
     /// Single-phase reactive power screen. Every menu item opens its target form and then closes
     /// this one, so only one calculation screen is open at a time.
     /// </summary>
-    public class MainForm11 : Form {
+    public class ReactivePowerForm : Form {
         private ReportService reportService;
         private System.ComponentModel.IContainer components;
-        public MainForm11() {
+        public ReactivePowerForm() {
             //
             // Required for Windows Form Designer support
             //
@@ -57,32 +57,32 @@ namespace ElectricCalc {
             }
         }
         private void ohmsLawMenuItem_Click(Object sender, EventArgs e) {
-            ElectricalCalculatorForm form = new ElectricalCalculatorForm();
+            OhmsLawForm form = new OhmsLawForm();
             form.Show();
             this.Close();
         }
         private void conductanceMenuItem_Click(Object sender, EventArgs e) {
-            MainForm3 form = new MainForm3();
+            ConductanceForm form = new ConductanceForm();
             form.Show();
             this.Close();
         }
         private void efficiencyMenuItem_Click(Object sender, EventArgs e) {
-            MainForm5 form = new MainForm5();
+            EfficiencyForm form = new EfficiencyForm();
             form.Show();
             this.Close();
         }
         private void heatMenuItem_Click(Object sender, EventArgs e) {
-            MainForm form = new MainForm();
+            HeatForm form = new HeatForm();
             form.Show();
             this.Close();
         }
         private void crossSectionMenuItem_Click(Object sender, EventArgs e) {
-            MainForm9 form = new MainForm9();
+            CrossSectionForm form = new CrossSectionForm();
             form.Show();
             this.Close();
         }
         private void seriesResistanceMenuItem_Click(Object sender, EventArgs e) {
-            MainForm6 form = new MainForm6();
+            SeriesResistanceForm form = new SeriesResistanceForm();
             form.Show();
             this.Close();
         }
@@ -107,12 +107,12 @@ namespace ElectricCalc {
             this.Close();
         }
         private void inductionMenuItem_Click(Object sender, EventArgs e) {
-            MainForm7 form = new MainForm7();
+            InducedEmfForm form = new InducedEmfForm();
             form.Show();
             this.Close();
         }
         private void apparentPowerMenuItem_Click(Object sender, EventArgs e) {
-            MainForm2 form = new MainForm2();
+            ApparentPowerForm form = new ApparentPowerForm();
             form.Show();
             this.Close();
         }
@@ -126,7 +126,7 @@ namespace ElectricCalc {
         /// drops any entered values.
         /// </summary>
         private void reactivePowerMenuItem_Click(Object sender, EventArgs e) {
-            MainForm11 form = new MainForm11();
+            ReactivePowerForm form = new ReactivePowerForm();
             form.Show();
             this.Close();
         }
@@ -134,17 +134,17 @@ namespace ElectricCalc {
         /// Opens the same form as the single-phase cross-section item.
         /// </summary>
         private void threePhaseCrossSectionMenuItem_Click(Object sender, EventArgs e) {
-            MainForm9 form = new MainForm9();
+            CrossSectionForm form = new CrossSectionForm();
             form.Show();
             this.Close();
         }
         private void starConnectionMenuItem_Click(Object sender, EventArgs e) {
-            MainForm4 form = new MainForm4();
+            StarConnectionForm form = new StarConnectionForm();
             form.Show();
             this.Close();
         }
         private void deltaConnectionMenuItem_Click(Object sender, EventArgs e) {
-            MainForm10 form = new MainForm10();
+            DeltaConnectionForm form = new DeltaConnectionForm();
             form.Show();
             this.Close();
         }
@@ -154,8 +154,8 @@ namespace ElectricCalc {
             this.Close();
         }
         private void threePhaseActivePowerMenuItem_Click(Object sender, EventArgs e) {
-            // Despite the three-phase active power item, this opens MainMenuForm.
-            MainMenuForm form = new MainMenuForm();
+            // Despite the three-phase active power item, this opens ThreePhaseActivePowerForm.
+            ThreePhaseActivePowerForm form = new ThreePhaseActivePowerForm();
             form.Show();
             this.Close();
         }
@@ -220,7 +220,7 @@ namespace ElectricCalc {
             base.Dispose(disposing);
         }
         private void InitializeComponent() {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm11));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ReactivePowerForm));
             this.mainMenu = new System.Windows.Forms.MainMenu();
             this.fileMenuItem = new System.Windows.Forms.MenuItem();
             this.exitMenuItem = new System.Windows.Forms.MenuItem();

@@ -8,7 +8,7 @@ using System.Globalization;
 
 namespace ElectricCalc
 {
-	public class ElectricalCalculatorForm : System.Windows.Forms.Form
+	public class OhmsLawForm : System.Windows.Forms.Form
 	{
 		private ReportService reportService;
 		private System.ComponentModel.IContainer components;
@@ -32,7 +32,7 @@ namespace ElectricCalc
 		private System.Windows.Forms.MenuItem fileSeparator2MenuItem;
 		private System.Windows.Forms.SaveFileDialog saveFileDialog;
 
-		public ElectricalCalculatorForm()
+		public OhmsLawForm()
 		{
 			this.InitializeComponent();
 			reportService = new ReportService();
@@ -327,7 +327,7 @@ namespace ElectricCalc
 			this.Location = new System.Drawing.Point(0, 0);
 			this.Menu = this.mainMenu;
 			this.MinimizeBox = false;
-			this.Name = "ElectricalCalculatorForm";
+			this.Name = "OhmsLawForm";
 			this.Text = "ObbeRex PDA Electric 3.0";
 			this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
 			this.ResumeLayout(false);

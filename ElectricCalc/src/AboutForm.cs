@@ -7,7 +7,7 @@ namespace ElectricCalc
     /// <summary>
     /// The about screen: the program's name and version, and the way to the licence agreement.
     /// </summary>
-    public class AuxiliaryForm : Form
+    public class AboutForm : Form
     {
         private System.ComponentModel.IContainer components;
         private MainMenu mainMenu;
@@ -15,7 +15,7 @@ namespace ElectricCalc
         private Label programLabel;
         private Button licenseButton;
         private Button closeButton;
-        public AuxiliaryForm()
+        public AboutForm()
         {
             InitializeComponent();
         }

@@ -10,9 +10,9 @@ namespace ElectricCalc
 
     /// <summary>
     /// Line and phase voltages and currents of a star connection: Uл = √3·Uф, Iл = Iф. The delta
-    /// connection (MainForm10) is this screen with √3 on the currents instead.
+    /// connection (DeltaConnectionForm) is this screen with √3 on the currents instead.
     /// </summary>
-    public class MainForm4 : System.Windows.Forms.Form
+    public class StarConnectionForm : System.Windows.Forms.Form
     {
         #region Объявление переменных
         private bool star = true;
@@ -39,13 +39,13 @@ namespace ElectricCalc
         private System.Windows.Forms.SaveFileDialog saveFileDialog;
         #endregion Объявление переменных
 
-        public MainForm4()
+        public StarConnectionForm()
         {
             InitializeComponent();
             reportService = new ReportService();
         }
 
-        protected MainForm4(string title, string name) : this()
+        protected StarConnectionForm(string title, string name) : this()
         {
             star = false;
             titleLabel.Text = title;
@@ -319,7 +319,7 @@ namespace ElectricCalc
             this.saveFileDialog.FileName = "value";
             this.saveFileDialog.Filter = "Text files (*.txt)|*.txt";
             // 
-            // MainForm4
+            // StarConnectionForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;

@@ -8,7 +8,7 @@ using System.Globalization;
 
 namespace ElectricCalc
 {
-	public class MainForm5 : System.Windows.Forms.Form
+	public class EfficiencyForm : System.Windows.Forms.Form
 	{
 		private ReportService reportService;
 		private System.ComponentModel.IContainer components;
@@ -58,7 +58,7 @@ namespace ElectricCalc
 		private System.Windows.Forms.MenuItem threePhaseReactivePowerMenuItem;
 		private System.Windows.Forms.SaveFileDialog saveFileDialog;
 
-		public MainForm5()
+		public EfficiencyForm()
 		{
 			//
 			// Required for Windows Form Designer support
@@ -289,14 +289,14 @@ namespace ElectricCalc
 		/// </summary>
 		private void ohmsLawMenuItem_Click(Object sender, System.EventArgs e)
 		{
-			ElectricalCalculatorForm ohmsLawForm = new ElectricalCalculatorForm();
+			OhmsLawForm ohmsLawForm = new OhmsLawForm();
 			ohmsLawForm.Show();
 			Close();
 		}
 		
 		private void conductanceMenuItem_Click(Object sender, System.EventArgs e)
 		{
-			MainForm3 PProgrammaOmaByScreen = new MainForm3();
+			ConductanceForm PProgrammaOmaByScreen = new ConductanceForm();
 			PProgrammaOmaByScreen.Show();
 			Close();
 		}
@@ -307,28 +307,28 @@ namespace ElectricCalc
 		/// </summary>
 		private void efficiencyMenuItem_Click(Object sender, System.EventArgs e)
 		{
-			MainForm5 efficiencyForm = new MainForm5();
+			EfficiencyForm efficiencyForm = new EfficiencyForm();
 			efficiencyForm.Show();
 			Close();
 		}
 		
 		private void heatMenuItem_Click(Object sender, System.EventArgs e)
 		{
-			MainForm heatForm = new MainForm();
+			HeatForm heatForm = new HeatForm();
 			heatForm.Show();
 			Close();
 		}
 		
 		private void crossSectionMenuItem_Click(Object sender, System.EventArgs e)
 		{
-			MainForm9 cPPR = new MainForm9();
+			CrossSectionForm cPPR = new CrossSectionForm();
 			cPPR.Show();
 			Close();
 		}
 		
 		private void seriesResistanceMenuItem_Click(Object sender, System.EventArgs e)
 		{
-			MainForm6 aRezPosledParallelRezistLineScreen = new MainForm6();
+			SeriesResistanceForm aRezPosledParallelRezistLineScreen = new SeriesResistanceForm();
 			aRezPosledParallelRezistLineScreen.Show();
 			Close();
 		}
@@ -363,14 +363,14 @@ namespace ElectricCalc
 		
 		private void inductionMenuItem_Click(Object sender, System.EventArgs e)
 		{
-			MainForm7 inductionScreen = new MainForm7();
+			InducedEmfForm inductionScreen = new InducedEmfForm();
 			inductionScreen.Show();
 			Close();
 		} 
 		
 		private void apparentPowerMenuItem_Click(Object sender, System.EventArgs e)
 		{
-			MainForm2 qPolnayaMosznProtekaneUgoljnScreen = new MainForm2();
+			ApparentPowerForm qPolnayaMosznProtekaneUgoljnScreen = new ApparentPowerForm();
 			qPolnayaMosznProtekaneUgoljnScreen.Show();
 			Close();
 		}
@@ -384,28 +384,28 @@ namespace ElectricCalc
 		
 		private void reactivePowerMenuItem_Click(Object sender, System.EventArgs e)
 		{
-			MainForm11 wRealMosznPerencennogoToka = new MainForm11();
+			ReactivePowerForm wRealMosznPerencennogoToka = new ReactivePowerForm();
 			wRealMosznPerencennogoToka.Show();
 			Close();
 		}
 		
 		private void threePhaseCrossSectionMenuItem_Click(Object sender, System.EventArgs e)
 		{
-			MainForm9 crossSectionScreen = new MainForm9();
+			CrossSectionForm crossSectionScreen = new CrossSectionForm();
 			crossSectionScreen.Show();
 			Close();
 		}
 		
 		private void starConnectionMenuItem_Click(Object sender, System.EventArgs e)
 		{
-			MainForm4 PlinI_UScreen = new MainForm4();
+			StarConnectionForm PlinI_UScreen = new StarConnectionForm();
 			PlinI_UScreen.Show();
 			Close();
 		}
 		
 		private void deltaConnectionMenuItem_Click(Object sender, System.EventArgs e)
 		{
-			MainForm10 PfazI_UScreen = new MainForm10();
+			DeltaConnectionForm PfazI_UScreen = new DeltaConnectionForm();
 			PfazI_UScreen.Show();
 			Close();
 		} 
@@ -419,7 +419,7 @@ namespace ElectricCalc
 		
 		private void threePhaseActivePowerMenuItem_Click(Object sender, System.EventArgs e)
 		{
-			MainMenuForm vActRMosznTriScreen = new MainMenuForm();
+			ThreePhaseActivePowerForm vActRMosznTriScreen = new ThreePhaseActivePowerForm();
 			vActRMosznTriScreen.Show();
 			Close();
 		} 
@@ -462,7 +462,7 @@ namespace ElectricCalc
 		
 		private void infoMenuItem_Click(object sender, EventArgs e)
 		{
-			AuxiliaryForm DInf = new AuxiliaryForm();
+			AboutForm DInf = new AboutForm();
 			DInf.Show();
 		}
 
@@ -486,7 +486,7 @@ namespace ElectricCalc
 		
 		private void InitializeComponent()
 		{
-			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm5));
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(EfficiencyForm));
 			this.mainMenu = new System.Windows.Forms.MainMenu();
 			this.fileMenuItem = new System.Windows.Forms.MenuItem();
 			this.exitMenuItem = new System.Windows.Forms.MenuItem();

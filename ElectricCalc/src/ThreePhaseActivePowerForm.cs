@@ -12,7 +12,7 @@ namespace ElectricCalc
 	/// can clear the fields or save them to a text file. Its menus switch to the other single-phase
 	/// and three-phase screens, each replacing this form.
 	/// </summary>
-	public class MainMenuForm : System.Windows.Forms.Form
+	public class ThreePhaseActivePowerForm : System.Windows.Forms.Form
 	{
 		private System.ComponentModel.IContainer components;
 	    private Label titleLabel;
@@ -83,7 +83,7 @@ namespace ElectricCalc
 		#region
 		private void InitializeComponent()
 		{
-			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainMenuForm));
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ThreePhaseActivePowerForm));
 			this.mainMenu = new System.Windows.Forms.MainMenu();
 			this.fileMenuItem = new System.Windows.Forms.MenuItem();
 			this.exitMenuItem = new System.Windows.Forms.MenuItem();
@@ -320,7 +320,7 @@ namespace ElectricCalc
 			this.ResumeLayout(false);
 		}
 		#endregion
-		public MainMenuForm()
+		public ThreePhaseActivePowerForm()
 		{
 			InitializeComponent();
 			// Created after InitializeComponent. The calculate and save handlers use it, so it
@@ -470,42 +470,42 @@ namespace ElectricCalc
         /// </summary>
         private void VoltageCurrentMenuItem_Click(Object sender, EventArgs e)
         {
-            ElectricalCalculatorForm form = new ElectricalCalculatorForm();
+            OhmsLawForm form = new OhmsLawForm();
             form.Show();
             this.Close();
         }
 
         private void ConductanceMenuItem_Click(Object sender, EventArgs e)
         {
-            MainForm3 form = new MainForm3();
+            ConductanceForm form = new ConductanceForm();
             form.Show();
             this.Close();
         }
 
         private void EfficiencyMenuItem_Click(Object sender, EventArgs e)
         {
-            MainForm5 form = new MainForm5();
+            EfficiencyForm form = new EfficiencyForm();
             form.Show();
             this.Close();
         }
 
         private void HeatMenuItem_Click(Object sender, EventArgs e)
         {
-            MainForm form = new MainForm();
+            HeatForm form = new HeatForm();
             form.Show();
             this.Close();
         }
 
         private void CrossSectionMenuItem_Click(Object sender, EventArgs e)
         {
-            MainForm9 form = new MainForm9();
+            CrossSectionForm form = new CrossSectionForm();
             form.Show();
             this.Close();
         }
 
         private void SeriesResistanceMenuItem_Click(Object sender, EventArgs e)
         {
-            MainForm6 form = new MainForm6();
+            SeriesResistanceForm form = new SeriesResistanceForm();
             form.Show();
             this.Close();
         }
@@ -540,14 +540,14 @@ namespace ElectricCalc
 
         private void InductionMenuItem_Click(Object sender, EventArgs e)
         {
-            MainForm7 form = new MainForm7();
+            InducedEmfForm form = new InducedEmfForm();
             form.Show();
             this.Close();
         }
 
         private void ApparentPowerMenuItem_Click(Object sender, EventArgs e)
         {
-            MainForm2 form = new MainForm2();
+            ApparentPowerForm form = new ApparentPowerForm();
             form.Show();
             this.Close();
         }
@@ -561,28 +561,28 @@ namespace ElectricCalc
 
         private void ReactivePowerMenuItem_Click(Object sender, EventArgs e)
         {
-            MainForm11 form = new MainForm11();
+            ReactivePowerForm form = new ReactivePowerForm();
             form.Show();
             this.Close();
         }
 
         private void ThreePhaseCrossSectionMenuItem_Click(Object sender, EventArgs e)
         {
-            MainForm9 form = new MainForm9();
+            CrossSectionForm form = new CrossSectionForm();
             form.Show();
             this.Close();
         }
 
         private void StarConnectionMenuItem_Click(Object sender, EventArgs e)
         {
-            MainForm4 form = new MainForm4();
+            StarConnectionForm form = new StarConnectionForm();
             form.Show();
             this.Close();
         }
 
         private void DeltaConnectionMenuItem_Click(Object sender, EventArgs e)
         {
-            MainForm10 form = new MainForm10();
+            DeltaConnectionForm form = new DeltaConnectionForm();
             form.Show();
             this.Close();
         }
@@ -598,7 +598,7 @@ namespace ElectricCalc
         {
             // Selecting the entry for this same calculation opens a fresh instance, which starts
             // with empty fields, and closes the current one.
-            MainMenuForm form = new MainMenuForm();
+            ThreePhaseActivePowerForm form = new ThreePhaseActivePowerForm();
             form.Show();
             this.Close();
         }

@@ -12,7 +12,7 @@ namespace ElectricCalc
     /// <summary>
     /// Summary description for Form3.
     /// </summary>
-    public class MainForm3 : System.Windows.Forms.Form
+    public class ConductanceForm : System.Windows.Forms.Form
     {
         #region Объявление переменных
         private ReportService reportService;
@@ -65,7 +65,7 @@ namespace ElectricCalc
         private System.Windows.Forms.SaveFileDialog saveFileDialog;
         #endregion Объявление переменных
 
-        public MainForm3()
+        public ConductanceForm()
         {
             // The controls must exist before anything else touches the form.
             InitializeComponent();
@@ -224,7 +224,7 @@ namespace ElectricCalc
         /// </summary>
         private void VoltageCurrentMenuItem_Click(object sender, System.EventArgs e)
         {
-            ElectricalCalculatorForm form = new ElectricalCalculatorForm();
+            OhmsLawForm form = new OhmsLawForm();
             form.Show();
             Close();
 
@@ -237,7 +237,7 @@ namespace ElectricCalc
         /// </summary>
         private void ConductanceMenuItem_Click(object sender, System.EventArgs e)
         {
-            MainForm3 form = new MainForm3();
+            ConductanceForm form = new ConductanceForm();
             form.Show();
             Close();
 
@@ -246,7 +246,7 @@ namespace ElectricCalc
         #region   КПД, полезная и затраченная мощность
         private void EfficiencyMenuItem_Click(object sender, System.EventArgs e)
         {
-            MainForm5 form = new MainForm5();
+            EfficiencyForm form = new EfficiencyForm();
             form.Show();
             Close();
 
@@ -255,7 +255,7 @@ namespace ElectricCalc
         #region   Количество тепла и время
         private void HeatMenuItem_Click(object sender, System.EventArgs e)
         {
-            MainForm form = new MainForm();
+            HeatForm form = new HeatForm();
             form.Show();
             Close();
 
@@ -264,7 +264,7 @@ namespace ElectricCalc
         #region  Расчет сечения    
         private void CrossSectionMenuItem_Click(object sender, System.EventArgs e)
         {
-            MainForm9 form = new MainForm9();
+            CrossSectionForm form = new CrossSectionForm();
             form.Show();
             Close();
 
@@ -274,7 +274,7 @@ namespace ElectricCalc
         #region   Сопротивление при последовательном соединении     
         private void SeriesResistanceMenuItem_Click(object sender, System.EventArgs e)
         {
-            MainForm6 form = new MainForm6();
+            SeriesResistanceForm form = new SeriesResistanceForm();
             form.Show();
             Close();
 
@@ -324,7 +324,7 @@ namespace ElectricCalc
         #region    Закон электромагнитной индукции        
         private void InductionMenuItem_Click(object sender, System.EventArgs e)
         {
-            MainForm7 form = new MainForm7();
+            InducedEmfForm form = new InducedEmfForm();
             form.Show();
             Close();
 
@@ -334,7 +334,7 @@ namespace ElectricCalc
         #region    Полная мощность
         private void ApparentPowerMenuItem_Click(object sender, System.EventArgs e)
         {
-            MainForm2 form = new MainForm2();
+            ApparentPowerForm form = new ApparentPowerForm();
             form.Show();
             Close();
 
@@ -353,7 +353,7 @@ namespace ElectricCalc
         #region    Реактивная мощность
         private void ReactivePowerMenuItem_Click(object sender, System.EventArgs e)
         {
-            MainForm11 form = new MainForm11();
+            ReactivePowerForm form = new ReactivePowerForm();
             form.Show();
             Close();
 
@@ -374,7 +374,7 @@ namespace ElectricCalc
         #region  Сечения проводов  
         private void ThreePhaseCrossSectionMenuItem_Click(object sender, System.EventArgs e)
         {
-            MainForm9 form = new MainForm9();
+            CrossSectionForm form = new CrossSectionForm();
             form.Show();
             Close();
 
@@ -384,7 +384,7 @@ namespace ElectricCalc
         #region    Соотношение между токами и напряжениями при соединении звездой
         private void StarMenuItem_Click(object sender, System.EventArgs e)
         {
-            MainForm4 form = new MainForm4();
+            StarConnectionForm form = new StarConnectionForm();
             form.Show();
             Close();
 
@@ -393,7 +393,7 @@ namespace ElectricCalc
         #region    Соотношение между токами и напряжениями при соединении треугольном
         private void DeltaMenuItem_Click(object sender, System.EventArgs e)
         {
-            MainForm10 form = new MainForm10();
+            DeltaConnectionForm form = new DeltaConnectionForm();
             form.Show();
             Close();
 
@@ -413,7 +413,7 @@ namespace ElectricCalc
         #region    Расчет активной мощности
         private void ThreePhaseActiveMenuItem_Click(object sender, System.EventArgs e)
         {
-            MainMenuForm form = new MainMenuForm();
+            ThreePhaseActivePowerForm form = new ThreePhaseActivePowerForm();
             form.Show();
             Close();
 
@@ -455,7 +455,7 @@ namespace ElectricCalc
         /// </summary>
         private void HelpMenuItem_Click(object sender, System.EventArgs e)
         {
-            AuxiliaryForm form = new AuxiliaryForm();
+            AboutForm form = new AboutForm();
             form.Show();
         }
         #endregion
@@ -481,7 +481,7 @@ namespace ElectricCalc
         #region Графическая инициализация         
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm3));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ConductanceForm));
             this.mainMenu = new System.Windows.Forms.MainMenu();
             this.fileMenuItem = new System.Windows.Forms.MenuItem();
             this.exitMenuItem = new System.Windows.Forms.MenuItem();
@@ -792,7 +792,7 @@ namespace ElectricCalc
             this.saveFileDialog.FileName = "value";
             this.saveFileDialog.Filter = "Text files (*.txt)|*.txt";
             // 
-            // MainForm3
+            // ConductanceForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
