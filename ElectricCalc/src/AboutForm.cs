@@ -21,8 +21,7 @@ namespace ElectricCalc
         }
         private void OnLicenseClick(Object sender, EventArgs e)
         {
-            LicenseForm licenseForm = new LicenseForm();
-            licenseForm.Show();
+            new LicenseForm().Show();
         }
         /// <summary>
         /// Closing only this form leaves the rest of the application running.

@@ -513,85 +513,73 @@ namespace ElectricCalc
 		/// </summary>
 		private void OhmsLawMenuItem_Click(object sender,System.EventArgs e)
 		{
-			OhmsLawForm form=new OhmsLawForm();
-			form.Show();
+			new OhmsLawForm().Show();
 			Close();
 		}
 
 		private void ConductanceMenuItem_Click(object sender,System.EventArgs e)
 		{
-			ConductanceForm form=new ConductanceForm();
-			form.Show();
+			new ConductanceForm().Show();
 			Close();
 		}
 
 		private void EfficiencyMenuItem_Click(object sender,System.EventArgs e)
 		{
-			EfficiencyForm form=new EfficiencyForm();
-			form.Show();
+			new EfficiencyForm().Show();
 			Close();
 		}
 
 		private void HeatMenuItem_Click(object sender,System.EventArgs e)
 		{
-			HeatForm form=new HeatForm();
-			form.Show();
+			new HeatForm().Show();
 			Close();
 		}
 
 		private void CrossSectionMenuItem_Click(object sender,System.EventArgs e)
 		{
-			CrossSectionForm form=new CrossSectionForm();
-			form.Show();
+			new CrossSectionForm().Show();
 			Close();
 		}
 
 		private void SeriesResistanceMenuItem_Click(object sender,System.EventArgs e)
 		{
-			SeriesResistanceForm form=new SeriesResistanceForm();
-			form.Show();
+			new SeriesResistanceForm().Show();
 			Close();
 		}
 
 		private void ParallelResistanceMenuItem_Click(object sender,System.EventArgs e)
 		{
-			ParallelResistanceForm form=new ParallelResistanceForm();
-			form.Show();
+			new ParallelResistanceForm().Show();
 			Close();
 		}
 
 		private void CapacitanceMenuItem_Click(object sender,System.EventArgs e)
 		{
-			CapacitanceForm form=new CapacitanceForm();
-			form.Show();
+			new CapacitanceForm().Show();
 			Close();
 		}
 
 		private void SeriesCapacitanceMenuItem_Click(object sender,System.EventArgs e)
 		{
-			SeriesCapacitanceForm form=new SeriesCapacitanceForm();
-			form.Show();
+			new SeriesCapacitanceForm().Show();
 			Close();
 		}
 
 		private void ParallelCapacitanceMenuItem_Click(object sender,System.EventArgs e)
 		{
-			ParallelCapacitanceForm form=new ParallelCapacitanceForm();
-			form.Show();
+			new ParallelCapacitanceForm().Show();
 			Close();
 		}
 
 		private void InductionMenuItem_Click(object sender,System.EventArgs e)
 		{
-			InducedEmfForm form=new InducedEmfForm();
-			form.Show();
+			new InducedEmfForm().Show();
 			Close();
 		}
 
 		private void ApparentPowerMenuItem_Click(object sender,System.EventArgs e)
 		{
-			ApparentPowerForm form=new ApparentPowerForm();
-			form.Show();
+			new ApparentPowerForm().Show();
 			Close();
 		}
 
@@ -601,15 +589,13 @@ namespace ElectricCalc
 		/// </summary>
 		private void ActivePowerMenuItem_Click(object sender,System.EventArgs e)
 		{
-			ActivePowerForm form=new ActivePowerForm();
-			form.Show();
+			new ActivePowerForm().Show();
 			Close();
 		}
 
 		private void ReactivePowerMenuItem_Click(object sender,System.EventArgs e)
 		{
-			ReactivePowerForm form=new ReactivePowerForm();
-			form.Show();
+			new ReactivePowerForm().Show();
 			Close();
 		}
 
@@ -618,29 +604,25 @@ namespace ElectricCalc
 		/// </summary>
 		private void ThreePhaseCrossSectionMenuItem_Click(object sender,System.EventArgs e)
 		{
-			CrossSectionForm form=new CrossSectionForm();
-			form.Show();
+			new CrossSectionForm().Show();
 			Close();
 		}
 
 		private void StarConnectionMenuItem_Click(object sender,System.EventArgs e)
 		{
-			StarConnectionForm form=new StarConnectionForm();
-			form.Show();
+			new StarConnectionForm().Show();
 			Close();
 		}
 
 		private void DeltaConnectionMenuItem_Click(object sender,System.EventArgs e)
 		{
-			DeltaConnectionForm form=new DeltaConnectionForm();
-			form.Show();
+			new DeltaConnectionForm().Show();
 			Close();
 		}
 
 		private void ThreePhaseApparentPowerMenuItem_Click(object sender,System.EventArgs e)
 		{
-			ThreePhaseApparentForm form=new ThreePhaseApparentForm();
-			form.Show();
+			new ThreePhaseApparentForm().Show();
 			Close();
 		}
 
@@ -650,15 +632,13 @@ namespace ElectricCalc
 		/// </summary>
 		private void ThreePhaseActivePowerMenuItem_Click(object sender,System.EventArgs e)
 		{
-			ThreePhaseActivePowerForm form=new ThreePhaseActivePowerForm();
-			form.Show();
+			new ThreePhaseActivePowerForm().Show();
 			Close();
 		}
 
 		private void ThreePhaseReactivePowerMenuItem_Click(object sender,System.EventArgs e)
 		{
-			ThreePhaseReactivePowerForm form=new ThreePhaseReactivePowerForm();
-			form.Show();
+			new ThreePhaseReactivePowerForm().Show();
 			Close();
 		}
 

@@ -562,78 +562,67 @@ namespace ElectricCalc
 		{
 			// Every menu handler follows this pattern: show the chosen calculation in a new form,
 			// then close this one, so only one calculation form is open at a time.
-			ElectricCalc.OhmsLawForm form = new ElectricCalc.OhmsLawForm();
-			form.Show();
+			new OhmsLawForm().Show();
 			Close();
 		}
 
 		private void conductanceMenuItem_Click(object sender, System.EventArgs e)
 		{
-			ElectricCalc.ConductanceForm form = new ElectricCalc.ConductanceForm();
-			form.Show();
+			new ConductanceForm().Show();
 			Close();
 		}
 
 		private void efficiencyMenuItem_Click(object sender, System.EventArgs e)
 		{
-			ElectricCalc.EfficiencyForm form = new ElectricCalc.EfficiencyForm();
-			form.Show();
+			new EfficiencyForm().Show();
 			Close();
 		}
 
 		private void heatMenuItem_Click(object sender, System.EventArgs e)
 		{
-			ElectricCalc.HeatForm form = new ElectricCalc.HeatForm();
-			form.Show();
+			new HeatForm().Show();
 			Close();
 		}
 
 		private void crossSectionMenuItem_Click(object sender, System.EventArgs e)
 		{
-			ElectricCalc.CrossSectionForm form = new ElectricCalc.CrossSectionForm();
-			form.Show();
+			new CrossSectionForm().Show();
 			Close();
 		}
 
 		private void seriesResistanceMenuItem_Click(object sender, System.EventArgs e)
 		{
-			ElectricCalc.SeriesResistanceForm form = new ElectricCalc.SeriesResistanceForm();
-			form.Show();
+			new SeriesResistanceForm().Show();
 			Close();
 		}
 
 		private void parallelResistanceMenuItem_Click(object sender, System.EventArgs e)
 		{
-			ElectricCalc.ParallelResistanceForm form = new ElectricCalc.ParallelResistanceForm();
-			form.Show();
+			new ParallelResistanceForm().Show();
 			Close();
 		}
 
 		private void capacitanceMenuItem_Click(object sender, System.EventArgs e)
 		{
-			ElectricCalc.CapacitanceForm form = new ElectricCalc.CapacitanceForm();
-			form.Show();
+			new CapacitanceForm().Show();
 			Close();
 		}
 
 		private void seriesCapacitanceMenuItem_Click(object sender, System.EventArgs e)
 		{
-			ElectricCalc.SeriesCapacitanceForm form = new ElectricCalc.SeriesCapacitanceForm();
-			form.Show();
+			new SeriesCapacitanceForm().Show();
 			Close();
 		}
 
 		private void parallelCapacitanceMenuItem_Click(object sender, System.EventArgs e)
 		{
-			ElectricCalc.ParallelCapacitanceForm form = new ElectricCalc.ParallelCapacitanceForm();
-			form.Show();
+			new ParallelCapacitanceForm().Show();
 			Close();
 		}
 
 		private void inductionMenuItem_Click(object sender, System.EventArgs e)
 		{
-			ElectricCalc.InducedEmfForm form = new ElectricCalc.InducedEmfForm();
-			form.Show();
+			new InducedEmfForm().Show();
 			Close();
 		}
 
@@ -641,66 +630,57 @@ namespace ElectricCalc
 		{
 			// This opens a new instance of the same form type, which amounts to starting the
 			// calculation over with empty fields.
-			ElectricCalc.ApparentPowerForm form = new ElectricCalc.ApparentPowerForm();
-			form.Show();
+			new ApparentPowerForm().Show();
 			Close();
 		}
 
 		private void activePowerMenuItem_Click(object sender, System.EventArgs e)
 		{
-			ElectricCalc.ActivePowerForm form = new ElectricCalc.ActivePowerForm();
-			form.Show();
+			new ActivePowerForm().Show();
 			Close();
 		}
 
 		private void reactivePowerMenuItem_Click(object sender, System.EventArgs e)
 		{
-			ElectricCalc.ReactivePowerForm form = new ElectricCalc.ReactivePowerForm();
-			form.Show();
+			new ReactivePowerForm().Show();
 			Close();
 		}
 
 		private void threePhaseCrossSectionMenuItem_Click(object sender, System.EventArgs e)
 		{
 			// Opens the same form type as the single-phase cross-section item.
-			ElectricCalc.CrossSectionForm form = new ElectricCalc.CrossSectionForm();
-			form.Show();
+			new CrossSectionForm().Show();
 			Close();
 		}
 
 		private void starConnectionMenuItem_Click(object sender, System.EventArgs e)
 		{
-			ElectricCalc.StarConnectionForm form = new ElectricCalc.StarConnectionForm();
-			form.Show();
+			new StarConnectionForm().Show();
 			Close();
 		}
 
 		private void deltaConnectionMenuItem_Click(object sender, System.EventArgs e)
 		{
-			ElectricCalc.DeltaConnectionForm form = new ElectricCalc.DeltaConnectionForm();
-			form.Show();
+			new DeltaConnectionForm().Show();
 			Close();
 		}
 
 		private void threePhaseApparentPowerMenuItem_Click(object sender, System.EventArgs e)
 		{
-			ElectricCalc.ThreePhaseApparentForm form = new ElectricCalc.ThreePhaseApparentForm();
-			form.Show();
+			new ThreePhaseApparentForm().Show();
 			Close();
 		}
 
 		private void threePhaseActivePowerMenuItem_Click(object sender, System.EventArgs e)
 		{
 			// The three-phase active power item opens ThreePhaseActivePowerForm.
-			ElectricCalc.ThreePhaseActivePowerForm form = new ElectricCalc.ThreePhaseActivePowerForm();
-			form.Show();
+			new ThreePhaseActivePowerForm().Show();
 			Close();
 		}
 
 		private void threePhaseReactivePowerMenuItem_Click(object sender, System.EventArgs e)
 		{
-			ThreePhaseReactivePowerForm form = new ThreePhaseReactivePowerForm();
-			form.Show();
+			new ThreePhaseReactivePowerForm().Show();
 			Close();
 		}
 

@@ -181,50 +181,43 @@ namespace ElectricCalc
 			// Each navigation item shows the target form first and then closes this one, so a
 			// window is always on screen during the switch. Values typed here are not carried
 			// over.
-			OhmsLawForm f=new OhmsLawForm();
-			f.Show();
+			new OhmsLawForm().Show();
 			this.Close();
 		}
 
 		private void ConductanceMenuItem_Click(object sender, System.EventArgs e)
 		{
-			ConductanceForm f=new ConductanceForm();
-			f.Show();
+			new ConductanceForm().Show();
 			this.Close();
 		}
 
 		private void EfficiencyMenuItem_Click(object sender, System.EventArgs e)
 		{
-			EfficiencyForm f=new EfficiencyForm();
-			f.Show();
+			new EfficiencyForm().Show();
 			this.Close();
 		}
 
 		private void HeatMenuItem_Click(object sender, System.EventArgs e)
 		{
-			HeatForm f=new HeatForm();
-			f.Show();
+			new HeatForm().Show();
 			this.Close();
 		}
 
 		private void CrossSectionMenuItem_Click(object sender, System.EventArgs e)
 		{
-			CrossSectionForm f=new CrossSectionForm();
-			f.Show();
+			new CrossSectionForm().Show();
 			this.Close();
 		}
 
 		private void SeriesResistanceMenuItem_Click(object sender, System.EventArgs e)
 		{
-			SeriesResistanceForm f=new SeriesResistanceForm();
-			f.Show();
+			new SeriesResistanceForm().Show();
 			this.Close();
 		}
 
 		private void ParallelResistanceMenuItem_Click(object sender, System.EventArgs e)
 		{
-			ParallelResistanceForm f=new ParallelResistanceForm();
-			f.Show();
+			new ParallelResistanceForm().Show();
 			this.Close();
 		}
 
@@ -232,93 +225,80 @@ namespace ElectricCalc
 		{
 			// This opens a fresh copy of this same form and closes the current one. The entries
 			// and highlight are cleared, just as Reset would do.
-			CapacitanceForm f=new CapacitanceForm();
-			f.Show();
+			new CapacitanceForm().Show();
 			this.Close();
 		}
 
 		private void SeriesCapacitanceMenuItem_Click(object sender, System.EventArgs e)
 		{
-			SeriesCapacitanceForm f=new SeriesCapacitanceForm();
-			f.Show();
+			new SeriesCapacitanceForm().Show();
 			this.Close();
 		}
 
 		private void ParallelCapacitanceMenuItem_Click(object sender, System.EventArgs e)
 		{
-			ParallelCapacitanceForm f=new ParallelCapacitanceForm();
-			f.Show();
+			new ParallelCapacitanceForm().Show();
 			this.Close();
 		}
 
 		private void InductionMenuItem_Click(object sender, System.EventArgs e)
 		{
-			InducedEmfForm f=new InducedEmfForm();
-			f.Show();
+			new InducedEmfForm().Show();
 			this.Close();
 		}
 
 		private void SinglePhaseApparentMenuItem_Click(object sender, System.EventArgs e)
 		{
-			ApparentPowerForm f=new ApparentPowerForm();
-			f.Show();
+			new ApparentPowerForm().Show();
 			this.Close();
 		}
 
 		private void SinglePhaseActiveMenuItem_Click(object sender, System.EventArgs e)
 		{
-			ActivePowerForm f=new ActivePowerForm();
-			f.Show();
+			new ActivePowerForm().Show();
 			this.Close();
 		}
 
 		private void SinglePhaseReactiveMenuItem_Click(object sender, System.EventArgs e)
 		{
-			ReactivePowerForm f=new ReactivePowerForm();
-			f.Show();
+			new ReactivePowerForm().Show();
 			this.Close();
 		}
 
 		private void ThreePhaseCrossSectionMenuItem_Click(object sender, System.EventArgs e)
 		{
 			// This leads to the same form as the single-phase cross-section item.
-			CrossSectionForm f=new CrossSectionForm();
-			f.Show();
+			new CrossSectionForm().Show();
 			this.Close();				
 		}
 
 		private void StarMenuItem_Click(object sender, System.EventArgs e)
 		{
-			StarConnectionForm f=new StarConnectionForm();
-			f.Show();
+			new StarConnectionForm().Show();
 			this.Close();
 		}
 
 		private void DeltaMenuItem_Click(object sender, System.EventArgs e)
 		{
-			DeltaConnectionForm f=new DeltaConnectionForm();
-			f.Show();
+			new DeltaConnectionForm().Show();
 			this.Close();
 		}
 
 		private void ThreePhaseApparentMenuItem_Click(object sender, System.EventArgs e)
 		{
-			ThreePhaseApparentForm f=new ThreePhaseApparentForm();
-			f.Show();
+			new ThreePhaseApparentForm().Show();
 			this.Close();
 		}
 
 		private void ThreePhaseActiveMenuItem_Click(object sender, System.EventArgs e)
 		{
-			ThreePhaseActivePowerForm f=new ThreePhaseActivePowerForm();
-			f.Show();
+			new ThreePhaseActivePowerForm().Show();
 			this.Close();
 		}
 
 		private void ThreePhaseReactiveMenuItem_Click(object sender, System.EventArgs e)
 		{
-			ThreePhaseReactivePowerForm f=new ThreePhaseReactivePowerForm();
-			f.Show();
+			new ThreePhaseReactivePowerForm().Show();
 			this.Close();
 		}							 
 
@@ -350,8 +330,7 @@ namespace ElectricCalc
 		{
 			// Unlike the calculation items, this keeps the current form open, so entered values
 			// survive.
-			AboutForm f=new AboutForm();
-			f.Show();
+			new AboutForm().Show();
 		}						 
 
 		private void EmptyMenuItem_Click(object sender, System.EventArgs e)

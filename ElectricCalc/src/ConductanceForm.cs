@@ -224,8 +224,7 @@ namespace ElectricCalc
         /// </summary>
         private void VoltageCurrentMenuItem_Click(object sender, System.EventArgs e)
         {
-            OhmsLawForm form = new OhmsLawForm();
-            form.Show();
+            new OhmsLawForm().Show();
             Close();
 
 		} 
@@ -237,8 +236,7 @@ namespace ElectricCalc
         /// </summary>
         private void ConductanceMenuItem_Click(object sender, System.EventArgs e)
         {
-            ConductanceForm form = new ConductanceForm();
-            form.Show();
+            new ConductanceForm().Show();
             Close();
 
 		} 
@@ -246,8 +244,7 @@ namespace ElectricCalc
         #region   КПД, полезная и затраченная мощность
         private void EfficiencyMenuItem_Click(object sender, System.EventArgs e)
         {
-            EfficiencyForm form = new EfficiencyForm();
-            form.Show();
+            new EfficiencyForm().Show();
             Close();
 
 		} 
@@ -255,8 +252,7 @@ namespace ElectricCalc
         #region   Количество тепла и время
         private void HeatMenuItem_Click(object sender, System.EventArgs e)
         {
-            HeatForm form = new HeatForm();
-            form.Show();
+            new HeatForm().Show();
             Close();
 
         } 
@@ -264,8 +260,7 @@ namespace ElectricCalc
         #region  Расчет сечения    
         private void CrossSectionMenuItem_Click(object sender, System.EventArgs e)
         {
-            CrossSectionForm form = new CrossSectionForm();
-            form.Show();
+            new CrossSectionForm().Show();
             Close();
 
 
@@ -274,8 +269,7 @@ namespace ElectricCalc
         #region   Сопротивление при последовательном соединении     
         private void SeriesResistanceMenuItem_Click(object sender, System.EventArgs e)
         {
-            SeriesResistanceForm form = new SeriesResistanceForm();
-            form.Show();
+            new SeriesResistanceForm().Show();
             Close();
 
 
@@ -284,8 +278,7 @@ namespace ElectricCalc
         #region   Сопротивление при параллельном соединении         
         private void ParallelResistanceMenuItem_Click(object sender, System.EventArgs e)
         {
-            ParallelResistanceForm form = new ParallelResistanceForm();
-            form.Show();
+            new ParallelResistanceForm().Show();
             Close();
 
         } 
@@ -294,8 +287,7 @@ namespace ElectricCalc
         #region   Электрическая емкость цепи
         private void CapacitanceMenuItem_Click(object sender, System.EventArgs e)
         {
-            CapacitanceForm form = new CapacitanceForm();
-            form.Show();
+            new CapacitanceForm().Show();
             Close();
 
 
@@ -304,8 +296,7 @@ namespace ElectricCalc
         #region    Емкость при последовательном соединении
         private void SeriesCapacitanceMenuItem_Click(object sender, System.EventArgs e)
         {
-            SeriesCapacitanceForm form = new SeriesCapacitanceForm();
-            form.Show();
+            new SeriesCapacitanceForm().Show();
             Close();
 
 		} 
@@ -313,8 +304,7 @@ namespace ElectricCalc
         #region    Емкость при параллельном соединении
         private void ParallelCapacitanceMenuItem_Click(object sender, System.EventArgs e)
         {
-            ParallelCapacitanceForm form = new ParallelCapacitanceForm();
-            form.Show();
+            new ParallelCapacitanceForm().Show();
             Close();
 
 
@@ -324,8 +314,7 @@ namespace ElectricCalc
         #region    Закон электромагнитной индукции        
         private void InductionMenuItem_Click(object sender, System.EventArgs e)
         {
-            InducedEmfForm form = new InducedEmfForm();
-            form.Show();
+            new InducedEmfForm().Show();
             Close();
 
 
@@ -334,8 +323,7 @@ namespace ElectricCalc
         #region    Полная мощность
         private void ApparentPowerMenuItem_Click(object sender, System.EventArgs e)
         {
-            ApparentPowerForm form = new ApparentPowerForm();
-            form.Show();
+            new ApparentPowerForm().Show();
             Close();
 
 		} 
@@ -343,8 +331,7 @@ namespace ElectricCalc
         #region    Активная мощность 
         private void ActivePowerMenuItem_Click(object sender, System.EventArgs e)
         {
-            ActivePowerForm form = new ActivePowerForm();
-            form.Show();
+            new ActivePowerForm().Show();
             Close();
 
 
@@ -353,8 +340,7 @@ namespace ElectricCalc
         #region    Реактивная мощность
         private void ReactivePowerMenuItem_Click(object sender, System.EventArgs e)
         {
-            ReactivePowerForm form = new ReactivePowerForm();
-            form.Show();
+            new ReactivePowerForm().Show();
             Close();
 
 		} 
@@ -374,8 +360,7 @@ namespace ElectricCalc
         #region  Сечения проводов  
         private void ThreePhaseCrossSectionMenuItem_Click(object sender, System.EventArgs e)
         {
-            CrossSectionForm form = new CrossSectionForm();
-            form.Show();
+            new CrossSectionForm().Show();
             Close();
 
 
@@ -384,8 +369,7 @@ namespace ElectricCalc
         #region    Соотношение между токами и напряжениями при соединении звездой
         private void StarMenuItem_Click(object sender, System.EventArgs e)
         {
-            StarConnectionForm form = new StarConnectionForm();
-            form.Show();
+            new StarConnectionForm().Show();
             Close();
 
 		} 
@@ -393,8 +377,7 @@ namespace ElectricCalc
         #region    Соотношение между токами и напряжениями при соединении треугольном
         private void DeltaMenuItem_Click(object sender, System.EventArgs e)
         {
-            DeltaConnectionForm form = new DeltaConnectionForm();
-            form.Show();
+            new DeltaConnectionForm().Show();
             Close();
 
 
@@ -403,8 +386,7 @@ namespace ElectricCalc
         #region    Расчет полной мощности
         private void ThreePhaseApparentMenuItem_Click(object sender, System.EventArgs e)
         {
-            ThreePhaseApparentForm form = new ThreePhaseApparentForm();
-            form.Show();
+            new ThreePhaseApparentForm().Show();
             Close();
 
 
@@ -413,8 +395,7 @@ namespace ElectricCalc
         #region    Расчет активной мощности
         private void ThreePhaseActiveMenuItem_Click(object sender, System.EventArgs e)
         {
-            ThreePhaseActivePowerForm form = new ThreePhaseActivePowerForm();
-            form.Show();
+            new ThreePhaseActivePowerForm().Show();
             Close();
 
 		} 
@@ -422,8 +403,7 @@ namespace ElectricCalc
         #region    Расчет реактивной мощности 
         private void ThreePhaseReactiveMenuItem_Click(object sender, System.EventArgs e)
         {
-            ThreePhaseReactivePowerForm form = new ThreePhaseReactivePowerForm();
-            form.Show();
+            new ThreePhaseReactivePowerForm().Show();
             Close();
 
 		} 
@@ -455,8 +435,7 @@ namespace ElectricCalc
         /// </summary>
         private void HelpMenuItem_Click(object sender, System.EventArgs e)
         {
-            AboutForm form = new AboutForm();
-            form.Show();
+            new AboutForm().Show();
         }
         #endregion
         #region   О программе          

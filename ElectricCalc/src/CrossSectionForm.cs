@@ -573,8 +573,7 @@ namespace ElectricCalc
 		// Открывает подменю с проводимостью
 		private void Item23_Click(object sender, System.EventArgs e)
 		{
-			ConductanceForm razdelmain = new ConductanceForm();
-			razdelmain.Show();
+			new ConductanceForm().Show();
 			// Every menu item that switches calculation shows the new form first and then closes
 			// this one, so only one calculation form is open at a time.
 			this.Close();
@@ -582,16 +581,14 @@ namespace ElectricCalc
 		// Открывает подменю с КПД
 		private void Item35_Click(object sender, System.EventArgs e)
 		{
-			EfficiencyForm razdelmain = new EfficiencyForm();
-			razdelmain.Show();
+			new EfficiencyForm().Show();
 			this.Close();
 		}
 
 		//Открывает подменю с закона Джоуля_Ленца
 		private void Item29_Click(object sender, System.EventArgs e)
 		{
-			HeatForm razdelmain = new HeatForm();
-			razdelmain.Show();
+			new HeatForm().Show();
 			this.Close();
 		}
 
@@ -600,133 +597,116 @@ namespace ElectricCalc
 		{
 			// Opening this same calculation builds a fresh instance and closes the current one,
 			// which clears all entered values.
-			CrossSectionForm razdelmain = new CrossSectionForm();
-			razdelmain.Show();
+			new CrossSectionForm().Show();
 			this.Close();
 		}
 
 		//Открывает подменю с последовательными соединениями 
 		private void Item39_Click(object sender, System.EventArgs e)
 		{
-			SeriesResistanceForm razdelmain = new SeriesResistanceForm();
-			razdelmain.Show();
+			new SeriesResistanceForm().Show();
 			this.Close();
 		}
 
 		//Открывает подменю с параллельными соединениями
 		private void Item45_Click(object sender, System.EventArgs e)
 		{
-			ParallelResistanceForm razdelmain = new ParallelResistanceForm();
-			razdelmain.Show();
+			new ParallelResistanceForm().Show();
 			this.Close();
 		}
 
 		//Открывает подменю с напряжениями на емкости
 		private void Item51_Click(object sender, System.EventArgs e)
 		{
-			CapacitanceForm razdelmain = new CapacitanceForm();
-			razdelmain.Show();
+			new CapacitanceForm().Show();
 			this.Close();
 		}
 
 		//Открывает подменю с последовательными соединениями
 		private void Item47_Click(object sender, System.EventArgs e)
 		{
-			SeriesCapacitanceForm razdelmain = new SeriesCapacitanceForm();
-			razdelmain.Show();
+			new SeriesCapacitanceForm().Show();
 			this.Close();
 		}
 
 		//Открывает подменю с параллельными соединениями
 		private void Item55_Click(object sender, System.EventArgs e)
 		{
-			ParallelCapacitanceForm razdelmain = new ParallelCapacitanceForm();
-			razdelmain.Show();
+			new ParallelCapacitanceForm().Show();
 			this.Close();
 		}
 
 		//Открывает подменю с ЭДС катушки
 		private void Item65_Click(object sender, System.EventArgs e)
 		{
-			InducedEmfForm razdelmain = new InducedEmfForm();
-			razdelmain.Show();
+			new InducedEmfForm().Show();
 			this.Close();
 		}
 
 		//Открывает подменю с цепями переменного тока
 		private void Item63_Click(object sender, System.EventArgs e)
 		{
-			ApparentPowerForm razdelmain = new ApparentPowerForm();
-			razdelmain.Show();
+			new ApparentPowerForm().Show();
 			this.Close();
 		}
 
 			//Открывает подменю с цепями переменного тока
 		private void Item69_Click(object sender, System.EventArgs e)
 		{
-			ActivePowerForm razdelmain = new ActivePowerForm();
-			razdelmain.Show();
+			new ActivePowerForm().Show();
 			this.Close();
 		}
 
 		private void Item77_Click(object sender, System.EventArgs e)
 		{
-			ReactivePowerForm razdelmain = new ReactivePowerForm();
-			razdelmain.Show();
+			new ReactivePowerForm().Show();
 			this.Close();
 		}
 		
 		private void Item71_Click(object sender, System.EventArgs e)
 		{
-			CrossSectionForm razdelmain = new CrossSectionForm();
-			razdelmain.Show();
+			new CrossSectionForm().Show();
 			this.Close();
 		}
 
 		// Загружает функцию звезды
 		private void Item76_Click(object sender, System.EventArgs e)
 		{
-			StarConnectionForm razdelmain = new StarConnectionForm();
-			razdelmain.Show();
+			new StarConnectionForm().Show();
 			this.Close();
 		}
 
 		// Загружает функцию Треугольника
 		private void Item74_Click(object sender, System.EventArgs e)
 		{
-			DeltaConnectionForm razdelmain = new DeltaConnectionForm();
-			razdelmain.Show();
+			new DeltaConnectionForm().Show();
 			this.Close();
 		}
 
 		//Загружает функцию полной мощности
 		private void Item78_Click(object sender, System.EventArgs e)
 		{
-			ThreePhaseApparentForm razdelmain = new ThreePhaseApparentForm();
-			razdelmain.Show();
+			new ThreePhaseApparentForm().Show();
 			this.Close();
 		}
 
 		//Загружает функцию активной мощности
 		private void Item82_Click(object sender, System.EventArgs e)
 		{
-			ThreePhaseActivePowerForm razdelmain = new ThreePhaseActivePowerForm();
-			razdelmain.Show();
+			new ThreePhaseActivePowerForm().Show();
 			this.Close();
 		}
 
 		//Загружает функцию реактивной мощности
 		private void Item83_Click(object sender, System.EventArgs e)
 		{
-			ThreePhaseReactivePowerForm razdelmain = new ThreePhaseReactivePowerForm();
-			razdelmain.Show();
+			new ThreePhaseReactivePowerForm().Show();
 			this.Close();
 		}
 
 		private void Item15_Click(object sender, System.EventArgs e)
 		{
-			OhmsLawForm razdelmain = new OhmsLawForm();
-			razdelmain.Show();
+			new OhmsLawForm().Show();
 			this.Close();
 		}
 

@@ -289,15 +289,13 @@ namespace ElectricCalc
 		/// </summary>
 		private void ohmsLawMenuItem_Click(Object sender, System.EventArgs e)
 		{
-			OhmsLawForm ohmsLawForm = new OhmsLawForm();
-			ohmsLawForm.Show();
+			new OhmsLawForm().Show();
 			Close();
 		}
 		
 		private void conductanceMenuItem_Click(Object sender, System.EventArgs e)
 		{
-			ConductanceForm PProgrammaOmaByScreen = new ConductanceForm();
-			PProgrammaOmaByScreen.Show();
+			new ConductanceForm().Show();
 			Close();
 		}
 		
@@ -307,127 +305,109 @@ namespace ElectricCalc
 		/// </summary>
 		private void efficiencyMenuItem_Click(Object sender, System.EventArgs e)
 		{
-			EfficiencyForm efficiencyForm = new EfficiencyForm();
-			efficiencyForm.Show();
+			new EfficiencyForm().Show();
 			Close();
 		}
 		
 		private void heatMenuItem_Click(Object sender, System.EventArgs e)
 		{
-			HeatForm heatForm = new HeatForm();
-			heatForm.Show();
+			new HeatForm().Show();
 			Close();
 		}
 		
 		private void crossSectionMenuItem_Click(Object sender, System.EventArgs e)
 		{
-			CrossSectionForm cPPR = new CrossSectionForm();
-			cPPR.Show();
+			new CrossSectionForm().Show();
 			Close();
 		}
 		
 		private void seriesResistanceMenuItem_Click(Object sender, System.EventArgs e)
 		{
-			SeriesResistanceForm aRezPosledParallelRezistLineScreen = new SeriesResistanceForm();
-			aRezPosledParallelRezistLineScreen.Show();
+			new SeriesResistanceForm().Show();
 			Close();
 		}
 		
 		private void parallelResistanceMenuItem_Click(Object sender, System.EventArgs e)
 		{
-			ParallelResistanceForm cRezParallelParallelRezistLineScreen = new ParallelResistanceForm();
-			cRezParallelParallelRezistLineScreen.Show();
+			new ParallelResistanceForm().Show();
 			Close();
 		}
 		
 		private void capacitanceMenuItem_Click(Object sender, System.EventArgs e)
 		{
-			CapacitanceForm fPFormula = new CapacitanceForm();
-			fPFormula.Show();
+			new CapacitanceForm().Show();
 			Close();
 		}
 		
 		private void seriesCapacitanceMenuItem_Click(Object sender, System.EventArgs e)
 		{
-			SeriesCapacitanceForm PPosledParallelNprInductansScreen = new SeriesCapacitanceForm();
-			PPosledParallelNprInductansScreen.Show();
+			new SeriesCapacitanceForm().Show();
 			Close();
 		}
 		
 		private void parallelCapacitanceMenuItem_Click(Object sender, System.EventArgs e)
 		{
-			ParallelCapacitanceForm aCikOmScreen = new ParallelCapacitanceForm();
-			aCikOmScreen.Show();
+			new ParallelCapacitanceForm().Show();
 			Close();
 		}
 		
 		private void inductionMenuItem_Click(Object sender, System.EventArgs e)
 		{
-			InducedEmfForm inductionScreen = new InducedEmfForm();
-			inductionScreen.Show();
+			new InducedEmfForm().Show();
 			Close();
 		} 
 		
 		private void apparentPowerMenuItem_Click(Object sender, System.EventArgs e)
 		{
-			ApparentPowerForm qPolnayaMosznProtekaneUgoljnScreen = new ApparentPowerForm();
-			qPolnayaMosznProtekaneUgoljnScreen.Show();
+			new ApparentPowerForm().Show();
 			Close();
 		}
 		
 		private void activePowerMenuItem_Click(Object sender, System.EventArgs e)
 		{
-			ActivePowerForm eActualMosznProtekaneUgoljnScreen = new ActivePowerForm();
-			eActualMosznProtekaneUgoljnScreen.Show();
+			new ActivePowerForm().Show();
 			Close();
 		}
 		
 		private void reactivePowerMenuItem_Click(Object sender, System.EventArgs e)
 		{
-			ReactivePowerForm wRealMosznPerencennogoToka = new ReactivePowerForm();
-			wRealMosznPerencennogoToka.Show();
+			new ReactivePowerForm().Show();
 			Close();
 		}
 		
 		private void threePhaseCrossSectionMenuItem_Click(Object sender, System.EventArgs e)
 		{
-			CrossSectionForm crossSectionScreen = new CrossSectionForm();
-			crossSectionScreen.Show();
+			new CrossSectionForm().Show();
 			Close();
 		}
 		
 		private void starConnectionMenuItem_Click(Object sender, System.EventArgs e)
 		{
-			StarConnectionForm PlinI_UScreen = new StarConnectionForm();
-			PlinI_UScreen.Show();
+			new StarConnectionForm().Show();
 			Close();
 		}
 		
 		private void deltaConnectionMenuItem_Click(Object sender, System.EventArgs e)
 		{
-			DeltaConnectionForm PfazI_UScreen = new DeltaConnectionForm();
-			PfazI_UScreen.Show();
+			new DeltaConnectionForm().Show();
 			Close();
 		} 
 		
 		private void threePhaseApparentPowerMenuItem_Click(Object sender, System.EventArgs e)
 		{
-			ThreePhaseApparentForm qMosznProtekaneUgoljnTriScreen = new ThreePhaseApparentForm();
-			qMosznProtekaneUgoljnTriScreen.Show();
+			new ThreePhaseApparentForm().Show();
 			Close();
 		} 
 		
 		private void threePhaseActivePowerMenuItem_Click(Object sender, System.EventArgs e)
 		{
-			ThreePhaseActivePowerForm vActRMosznTriScreen = new ThreePhaseActivePowerForm();
-			vActRMosznTriScreen.Show();
+			new ThreePhaseActivePowerForm().Show();
 			Close();
 		} 
 		
 		private void threePhaseReactivePowerMenuItem_Click(Object sender, System.EventArgs e)
 		{
-			ThreePhaseReactivePowerForm wRealMosznTriScreen = new ThreePhaseReactivePowerForm();
-			wRealMosznTriScreen.Show();
+			new ThreePhaseReactivePowerForm().Show();
 			Close();
 		}
 
@@ -462,8 +442,7 @@ namespace ElectricCalc
 		
 		private void infoMenuItem_Click(object sender, EventArgs e)
 		{
-			AboutForm DInf = new AboutForm();
-			DInf.Show();
+			new AboutForm().Show();
 		}
 
 	

@@ -66,8 +66,7 @@ namespace ElectricCalc
         /// </summary>
         private void OnVoltageCurrentClick(Object sender, EventArgs e)
         {
-            OhmsLawForm Form2 = new OhmsLawForm();
-            Form2.Show();
+            new OhmsLawForm().Show();
         }
         private void OnExitClick(object sender, EventArgs e)
         {
@@ -75,93 +74,75 @@ namespace ElectricCalc
         }
         private void OnConductanceClick(object sender, EventArgs e)
         {
-            ConductanceForm Form2 = new ConductanceForm();
-            Form2.Show();
+            new ConductanceForm().Show();
         }
         private void OnCapacitanceClick(object sender, EventArgs e)
         {
-            CapacitanceForm Form21 = new CapacitanceForm();
-            Form21.Show();
+            new CapacitanceForm().Show();
         }
         private void OnEfficiencyClick(object sender, EventArgs e)
         {
-            EfficiencyForm Form22 = new EfficiencyForm();
-            Form22.Show();
+            new EfficiencyForm().Show();
         }
         private void OnHeatClick(object sender, EventArgs e)
         {
-            HeatForm Form24 = new HeatForm();
-            Form24.Show();
+            new HeatForm().Show();
         }
         private void OnThreePhaseApparentPowerClick(object sender, EventArgs e)
         {
-            ThreePhaseApparentForm Form25 = new ThreePhaseApparentForm();
-            Form25.Show();
+            new ThreePhaseApparentForm().Show();
         }
         private void OnThreePhaseActivePowerClick(object sender, EventArgs e)
         {
-            ThreePhaseActivePowerForm Form26 = new ThreePhaseActivePowerForm();
-            Form26.Show();
+            new ThreePhaseActivePowerForm().Show();
         }
         private void OnCrossSectionClick(object sender, EventArgs e)
         {
-            CrossSectionForm Form27 = new CrossSectionForm();
-            Form27.Show();
+            new CrossSectionForm().Show();
         }
         private void OnSeriesResistanceClick(object sender, EventArgs e)
         {
-            SeriesResistanceForm Form28 = new SeriesResistanceForm();
-            Form28.Show();
+            new SeriesResistanceForm().Show();
         }
         private void OnParallelResistanceClick(object sender, EventArgs e)
         {
-            ParallelResistanceForm Form29 = new ParallelResistanceForm();
-            Form29.Show();
+            new ParallelResistanceForm().Show();
         }
         private void OnSeriesCapacitanceClick(object sender, EventArgs e)
         {
-            SeriesCapacitanceForm Form30 = new SeriesCapacitanceForm();
-            Form30.Show();
+            new SeriesCapacitanceForm().Show();
         }
         private void OnParallelCapacitanceClick(object sender, EventArgs e)
         {
-            ParallelCapacitanceForm Form31 = new ParallelCapacitanceForm();
-            Form31.Show();
+            new ParallelCapacitanceForm().Show();
         }
         private void OnInductionEmfClick(object sender, EventArgs e)
         {
-            InducedEmfForm Form32 = new InducedEmfForm();
-            Form32.Show();
+            new InducedEmfForm().Show();
         }
         private void OnStarConnectionClick(object sender, EventArgs e)
         {
-            StarConnectionForm Form33 = new StarConnectionForm();
-            Form33.Show();
+            new StarConnectionForm().Show();
         }
         private void OnDeltaConnectionClick(object sender, EventArgs e)
         {
-            DeltaConnectionForm Form34 = new DeltaConnectionForm();
-            Form34.Show();
+            new DeltaConnectionForm().Show();
         }
         private void OnThreePhaseReactivePowerClick(object sender, EventArgs e)
         {
-            ThreePhaseReactivePowerForm Form35 = new ThreePhaseReactivePowerForm();
-            Form35.Show();
+            new ThreePhaseReactivePowerForm().Show();
         }
         private void OnSinglePhaseReactivePowerClick(object sender, EventArgs e)
         {
-            ReactivePowerForm Form36 = new ReactivePowerForm();
-            Form36.Show();
+            new ReactivePowerForm().Show();
         }
         private void OnSinglePhaseActivePowerClick(object sender, EventArgs e)
         {
-            ActivePowerForm Form37 = new ActivePowerForm();
-            Form37.Show();
+            new ActivePowerForm().Show();
         }
         private void OnSinglePhaseApparentPowerClick(object sender, EventArgs e)
         {
-            ApparentPowerForm Form19 = new ApparentPowerForm();
-            Form19.Show();
+            new ApparentPowerForm().Show();
         }
         /// <summary>
         /// This opens the same CrossSectionForm type as the single-phase cross-section item, so both menus
@@ -169,8 +150,7 @@ namespace ElectricCalc
         /// </summary>
         private void OnThreePhaseCrossSectionClick(object sender, EventArgs e)
         {
-            CrossSectionForm Form20 = new CrossSectionForm();
-            Form20.Show();
+            new CrossSectionForm().Show();
         }
         /// <summary>
         /// Activation is reached through the Help menu so that it stays available while the
@@ -180,13 +160,11 @@ namespace ElectricCalc
         /// </summary>
         private void OnActivationClick(object sender, EventArgs e)
         {
-            ActivationForm Form52 = new ActivationForm();
-            Form52.Show();
+            new ActivationForm().Show();
         }
         private void OnAboutClick(object sender, EventArgs e)
         {
-            AboutForm aboutForm = new AboutForm();
-            aboutForm.Show();
+            new AboutForm().Show();
         }
         private void OnFormLoad(object sender, EventArgs e)
         {

@@ -441,64 +441,55 @@ namespace ElectricCalc
 		/// </summary>
 		private void BasicCalcMenuItem_Click(object sender, EventArgs e)
 		{
-			OhmsLawForm form = new OhmsLawForm();
-			form.Show();
+			new OhmsLawForm().Show();
 			this.Close();
 		}
 
 		private void ConductanceMenuItem_Click(object sender, EventArgs e)
 		{
-			ConductanceForm form = new ConductanceForm();
-			form.Show();
+			new ConductanceForm().Show();
 			this.Close();
 		}
 
 		private void EfficiencyMenuItem_Click(object sender, EventArgs e)
 		{
-			EfficiencyForm form = new EfficiencyForm();
-			form.Show();
+			new EfficiencyForm().Show();
 			this.Close();
 		}
 
 		private void HeatMenuItem_Click(object sender, EventArgs e)
 		{
-			HeatForm form = new HeatForm();
-			form.Show();
+			new HeatForm().Show();
 			this.Close();
 		}
 
 		private void CrossSectionMenuItem_Click(object sender, EventArgs e)
 		{
-			CrossSectionForm form = new CrossSectionForm();
-			form.Show();
+			new CrossSectionForm().Show();
 			this.Close();
 		}
 
 		private void SeriesResistanceMenuItem_Click(object sender, EventArgs e)
 		{
-			SeriesResistanceForm form = new SeriesResistanceForm();
-			form.Show();
+			new SeriesResistanceForm().Show();
 			this.Close();
 		}
 
 		private void ParallelResistanceMenuItem_Click(object sender, EventArgs e)
 		{
-			ParallelResistanceForm form = new ParallelResistanceForm();
-			form.Show();
+			new ParallelResistanceForm().Show();
 			this.Close();
 		}
 
 		private void CapacitanceMenuItem_Click(object sender, EventArgs e)
 		{
-			CapacitanceForm form = new CapacitanceForm();
-			form.Show();
+			new CapacitanceForm().Show();
 			this.Close();
 		}
 
 		private void SeriesCapacitanceMenuItem_Click(object sender, EventArgs e)
 		{
-			SeriesCapacitanceForm form = new SeriesCapacitanceForm();
-			form.Show();
+			new SeriesCapacitanceForm().Show();
 			this.Close();
 		}
 
@@ -508,79 +499,68 @@ namespace ElectricCalc
 		/// </summary>
 		private void ParallelCapacitanceMenuItem_Click(object sender, EventArgs e)
 		{
-			ParallelCapacitanceForm form = new ParallelCapacitanceForm();
-			form.Show();
+			new ParallelCapacitanceForm().Show();
 			this.Close();
 		}
 
 		private void InductionMenuItem_Click(object sender, EventArgs e)
 		{
-			InducedEmfForm form = new InducedEmfForm();
-			form.Show();
+			new InducedEmfForm().Show();
 			this.Close();
 		}
 
 		private void ApparentPowerMenuItem_Click(object sender, EventArgs e)
 		{
-			ApparentPowerForm form = new ApparentPowerForm();
-			form.Show();
+			new ApparentPowerForm().Show();
 			this.Close();
 		}
 
 		private void ActivePowerMenuItem_Click(object sender, EventArgs e)
 		{
-			ActivePowerForm form = new ActivePowerForm();
-			form.Show();
+			new ActivePowerForm().Show();
 			this.Close();
 		}
 
 		private void ReactivePowerMenuItem_Click(object sender, EventArgs e)
 		{
-			ReactivePowerForm form = new ReactivePowerForm();
-			form.Show();
+			new ReactivePowerForm().Show();
 			this.Close();
 		}
 
 
 		private void ThreePhaseCrossSectionMenuItem_Click(object sender, EventArgs e)
 		{
-			CrossSectionForm form = new CrossSectionForm();
-			form.Show();
+			new CrossSectionForm().Show();
 			this.Close();
 		}
 
 		private void StarConnectionMenuItem_Click(object sender, EventArgs e)
 		{
-			StarConnectionForm form = new StarConnectionForm();
-			form.Show();
+			new StarConnectionForm().Show();
 			this.Close();
 		}
 
 		private void DeltaConnectionMenuItem_Click(object sender, EventArgs e)
 		{
-			DeltaConnectionForm form = new DeltaConnectionForm();
-			form.Show();
+			new DeltaConnectionForm().Show();
 			this.Close();
 		}
 
 		private void ThreePhaseApparentPowerMenuItem_Click(object sender, EventArgs e)
 		{
-			ThreePhaseApparentForm form = new ThreePhaseApparentForm();
-			form.Show();
+			new ThreePhaseApparentForm().Show();
 			this.Close();
 		}
 
 		private void ThreePhaseActivePowerMenuItem_Click(object sender, EventArgs e)
 		{
-			ThreePhaseActivePowerForm form = new ThreePhaseActivePowerForm();
-			form.Show();
+			new ThreePhaseActivePowerForm().Show();
 			this.Close();
 		}
 
 		private void ThreePhaseReactivePowerMenuItem_Click(object sender, EventArgs e)
 		{
-			ThreePhaseReactivePowerForm form = new ThreePhaseReactivePowerForm();
-			form.Show();
+			new ThreePhaseReactivePowerForm().Show();
 			this.Close();
 		}
 

@@ -167,137 +167,117 @@ namespace ElectricCalc
    	/// </summary>
    	private void voltageMenuItem_Click(object sender, System.EventArgs e)
 	{
-		OhmsLawForm frmForm1=new OhmsLawForm();
-		frmForm1.Show();
+		new OhmsLawForm().Show();
 		Close();
 	}
 
 		private void conductanceMenuItem_Click(object sender, System.EventArgs e)
 	{
-		ConductanceForm frmForm1=new ConductanceForm();
-		frmForm1.Show();
+		new ConductanceForm().Show();
 		Close();
 	}
 
 		private void efficiencyMenuItem_Click(object sender, System.EventArgs e)
 	{
-		EfficiencyForm frmForm1=new EfficiencyForm();
-		frmForm1.Show();
+		new EfficiencyForm().Show();
 		Close();
 	}
 
 		private void heatMenuItem_Click(object sender, System.EventArgs e)
 	{
-		HeatForm frmForm1=new HeatForm();
-		frmForm1.Show();
+		new HeatForm().Show();
 		Close();
 	}
 		private void crossSectionMenuItem_Click(object sender, System.EventArgs e)
 	{
-		CrossSectionForm frmForm1=new CrossSectionForm();
-		frmForm1.Show();
+		new CrossSectionForm().Show();
 		Close();
 	}
 		private void seriesResistanceMenuItem_Click(object sender, System.EventArgs e)
 	{
-		SeriesResistanceForm frmForm1=new SeriesResistanceForm();
-		frmForm1.Show();
+		new SeriesResistanceForm().Show();
 		Close();
 	}
 		private void parallelResistanceMenuItem_Click(object sender, System.EventArgs e)
 	{
 		// Opens a fresh copy of this same form, which starts with an empty list and a total of
 		// "0".
-		ParallelResistanceForm frmForm1=new ParallelResistanceForm();
-		frmForm1.Show();
+		new ParallelResistanceForm().Show();
 		Close();
  	}
 
 	private void capacitanceMenuItem_Click(object sender, System.EventArgs e)
 	{
-		CapacitanceForm frmForm1=new CapacitanceForm();
-		frmForm1.Show();
+		new CapacitanceForm().Show();
 		Close();
 	}
 
 		private void seriesCapacitanceMenuItem_Click(object sender, System.EventArgs e)
 	{
-		SeriesCapacitanceForm frmForm1=new SeriesCapacitanceForm();
-		frmForm1.Show();
+		new SeriesCapacitanceForm().Show();
 		Close();
 	}
 		private void parallelCapacitanceMenuItem_Click(object sender, System.EventArgs e)
 	{
-		ParallelCapacitanceForm frmForm1=new ParallelCapacitanceForm();
-		frmForm1.Show();
+		new ParallelCapacitanceForm().Show();
 		Close();
 	}
 		private void inductionMenuItem_Click(object sender, System.EventArgs e)
 	{
-		InducedEmfForm frmForm1=new InducedEmfForm();
-		frmForm1.Show();
+		new InducedEmfForm().Show();
 		Close();
 	}
 	
 	 private void apparentPowerMenuItem_Click(object sender, System.EventArgs e)
 	{
-		ApparentPowerForm frmForm1=new ApparentPowerForm();
-		frmForm1.Show();
+		new ApparentPowerForm().Show();
 		Close();
 	}
 	
 		private void activePowerMenuItem_Click(object sender, System.EventArgs e)
 	{
-		ActivePowerForm frmForm1=new ActivePowerForm();
-		frmForm1.Show();
+		new ActivePowerForm().Show();
 		Close();
 	}
 
 		private void reactivePowerMenuItem_Click(object sender, System.EventArgs e)
 	{
-		ReactivePowerForm frmForm1=new ReactivePowerForm();
-		frmForm1.Show();
+		new ReactivePowerForm().Show();
 		Close();
 	}
 
 	private void threePhaseCrossSectionMenuItem_Click(object sender, System.EventArgs e)
 	{
-		CrossSectionForm frmForm1=new CrossSectionForm();
-		frmForm1.Show();
+		new CrossSectionForm().Show();
 		Close();
 	}
 
 	private void starMenuItem_Click(object sender, System.EventArgs e)
 	{
-		StarConnectionForm frmForm1=new StarConnectionForm();
-		frmForm1.Show();
+		new StarConnectionForm().Show();
 		Close();
 	}
 
 		private void deltaMenuItem_Click(object sender, System.EventArgs e)
 	{
-		DeltaConnectionForm frmForm1=new DeltaConnectionForm();
-		frmForm1.Show();
+		new DeltaConnectionForm().Show();
 		Close();
 	}
 
 		private void threePhaseApparentMenuItem_Click(object sender, System.EventArgs e)
 	{
-		ThreePhaseApparentForm frmForm1=new ThreePhaseApparentForm();
-		frmForm1.Show();
+		new ThreePhaseApparentForm().Show();
 		Close();
 	}
 		private void threePhaseActiveMenuItem_Click(object sender, System.EventArgs e)
 	{
-		ThreePhaseActivePowerForm frmForm1=new ThreePhaseActivePowerForm();
-		frmForm1.Show();
+		new ThreePhaseActivePowerForm().Show();
 		Close();
 	}
 
 		private void threePhaseReactiveMenuItem_Click(object sender, System.EventArgs e)
 	{
-		ThreePhaseReactivePowerForm frmForm1=new ThreePhaseReactivePowerForm();
-		frmForm1.Show();
+		new ThreePhaseReactivePowerForm().Show();
 		Close();
 	}
 	

@@ -57,68 +57,55 @@ namespace ElectricCalc {
             }
         }
         private void ohmsLawMenuItem_Click(Object sender, EventArgs e) {
-            OhmsLawForm form = new OhmsLawForm();
-            form.Show();
+            new OhmsLawForm().Show();
             this.Close();
         }
         private void conductanceMenuItem_Click(Object sender, EventArgs e) {
-            ConductanceForm form = new ConductanceForm();
-            form.Show();
+            new ConductanceForm().Show();
             this.Close();
         }
         private void efficiencyMenuItem_Click(Object sender, EventArgs e) {
-            EfficiencyForm form = new EfficiencyForm();
-            form.Show();
+            new EfficiencyForm().Show();
             this.Close();
         }
         private void heatMenuItem_Click(Object sender, EventArgs e) {
-            HeatForm form = new HeatForm();
-            form.Show();
+            new HeatForm().Show();
             this.Close();
         }
         private void crossSectionMenuItem_Click(Object sender, EventArgs e) {
-            CrossSectionForm form = new CrossSectionForm();
-            form.Show();
+            new CrossSectionForm().Show();
             this.Close();
         }
         private void seriesResistanceMenuItem_Click(Object sender, EventArgs e) {
-            SeriesResistanceForm form = new SeriesResistanceForm();
-            form.Show();
+            new SeriesResistanceForm().Show();
             this.Close();
         }
         private void parallelResistanceMenuItem_Click(Object sender, EventArgs e) {
-            ParallelResistanceForm form = new ParallelResistanceForm();
-            form.Show();
+            new ParallelResistanceForm().Show();
             this.Close();
         }
         private void capacitanceMenuItem_Click(Object sender, EventArgs e) {
-            CapacitanceForm form = new CapacitanceForm();
-            form.Show();
+            new CapacitanceForm().Show();
             this.Close();
         }
         private void seriesCapacitanceMenuItem_Click(Object sender, EventArgs e) {
-            SeriesCapacitanceForm form = new SeriesCapacitanceForm();
-            form.Show();
+            new SeriesCapacitanceForm().Show();
             this.Close();
         }
         private void parallelCapacitanceMenuItem_Click(Object sender, EventArgs e) {
-            ParallelCapacitanceForm form = new ParallelCapacitanceForm();
-            form.Show();
+            new ParallelCapacitanceForm().Show();
             this.Close();
         }
         private void inductionMenuItem_Click(Object sender, EventArgs e) {
-            InducedEmfForm form = new InducedEmfForm();
-            form.Show();
+            new InducedEmfForm().Show();
             this.Close();
         }
         private void apparentPowerMenuItem_Click(Object sender, EventArgs e) {
-            ApparentPowerForm form = new ApparentPowerForm();
-            form.Show();
+            new ApparentPowerForm().Show();
             this.Close();
         }
         private void activePowerMenuItem_Click(Object sender, EventArgs e) {
-            ActivePowerForm form = new ActivePowerForm();
-            form.Show();
+            new ActivePowerForm().Show();
             this.Close();
         }
         /// <summary>
@@ -126,42 +113,35 @@ namespace ElectricCalc {
         /// drops any entered values.
         /// </summary>
         private void reactivePowerMenuItem_Click(Object sender, EventArgs e) {
-            ReactivePowerForm form = new ReactivePowerForm();
-            form.Show();
+            new ReactivePowerForm().Show();
             this.Close();
         }
         /// <summary>
         /// Opens the same form as the single-phase cross-section item.
         /// </summary>
         private void threePhaseCrossSectionMenuItem_Click(Object sender, EventArgs e) {
-            CrossSectionForm form = new CrossSectionForm();
-            form.Show();
+            new CrossSectionForm().Show();
             this.Close();
         }
         private void starConnectionMenuItem_Click(Object sender, EventArgs e) {
-            StarConnectionForm form = new StarConnectionForm();
-            form.Show();
+            new StarConnectionForm().Show();
             this.Close();
         }
         private void deltaConnectionMenuItem_Click(Object sender, EventArgs e) {
-            DeltaConnectionForm form = new DeltaConnectionForm();
-            form.Show();
+            new DeltaConnectionForm().Show();
             this.Close();
         }
         private void threePhaseApparentPowerMenuItem_Click(Object sender, EventArgs e) {
-            ThreePhaseApparentForm form = new ThreePhaseApparentForm();
-            form.Show();
+            new ThreePhaseApparentForm().Show();
             this.Close();
         }
         private void threePhaseActivePowerMenuItem_Click(Object sender, EventArgs e) {
             // Despite the three-phase active power item, this opens ThreePhaseActivePowerForm.
-            ThreePhaseActivePowerForm form = new ThreePhaseActivePowerForm();
-            form.Show();
+            new ThreePhaseActivePowerForm().Show();
             this.Close();
         }
         private void threePhaseReactivePowerMenuItem_Click(Object sender, EventArgs e) {
-            ThreePhaseReactivePowerForm form = new ThreePhaseReactivePowerForm();
-            form.Show();
+            new ThreePhaseReactivePowerForm().Show();
             this.Close();
         }
         private void exitMenuItem_Click(Object sender, EventArgs e) {

@@ -454,40 +454,35 @@ namespace ElectricCalc
         /// </summary>
         private void voltageCurrentMenuItem_Click(object sender, System.EventArgs e)
         {
-            OhmsLawForm form = new OhmsLawForm();
-            form.Show();
+            new OhmsLawForm().Show();
 
             this.Close();
         }
 
         private void conductanceMenuItem_Click(object sender, System.EventArgs e)
         {
-            ConductanceForm form = new ConductanceForm();
-            form.Show();
+            new ConductanceForm().Show();
 
             this.Close();
         }
 
         private void efficiencyMenuItem_Click(object sender, EventArgs e)
         {
-            EfficiencyForm form = new EfficiencyForm();
-            form.Show();
+            new EfficiencyForm().Show();
 
             this.Close();
         }
 
         private void heatMenuItem_Click(object sender, EventArgs e)
         {
-            HeatForm form = new HeatForm();
-            form.Show();
+            new HeatForm().Show();
 
             this.Close();
         }
 
         private void crossSectionMenuItem_Click(object sender, EventArgs e)
         {
-            CrossSectionForm form = new CrossSectionForm();
-            form.Show();
+            new CrossSectionForm().Show();
 
             this.Close();
         }
@@ -496,72 +491,63 @@ namespace ElectricCalc
         {
             // Picking this same calculation opens a fresh instance, which discards the current
             // list.
-            SeriesResistanceForm form = new SeriesResistanceForm();
-            form.Show();
+            new SeriesResistanceForm().Show();
 
             this.Close();
         }
 
         private void parallelResistanceMenuItem_Click(object sender, EventArgs e)
         {
-            ParallelResistanceForm form = new ParallelResistanceForm();
-            form.Show();
+            new ParallelResistanceForm().Show();
 
             this.Close();
         }
 
         private void capacitanceMenuItem_Click(object sender, EventArgs e)
         {
-            CapacitanceForm form = new CapacitanceForm();
-            form.Show();
+            new CapacitanceForm().Show();
 
             this.Close();
         }
 
         private void seriesCapacitanceMenuItem_Click(object sender, EventArgs e)
         {
-            SeriesCapacitanceForm form = new SeriesCapacitanceForm();
-            form.Show();
+            new SeriesCapacitanceForm().Show();
 
             this.Close();
         }
 
         private void parallelCapacitanceMenuItem_Click(object sender, EventArgs e)
         {
-            ParallelCapacitanceForm form = new ParallelCapacitanceForm();
-            form.Show();
+            new ParallelCapacitanceForm().Show();
 
             this.Close();
         }
 
         private void inductionEmfMenuItem_Click(object sender, EventArgs e)
         {
-            InducedEmfForm form = new InducedEmfForm();
-            form.Show();
+            new InducedEmfForm().Show();
 
             this.Close();
         }
 
         private void apparentPowerMenuItem_Click(object sender, EventArgs e)
         {
-            ApparentPowerForm form = new ApparentPowerForm();
-            form.Show();
+            new ApparentPowerForm().Show();
 
             this.Close();
         }
 
         private void activePowerMenuItem_Click(object sender, EventArgs e)
         {
-            ActivePowerForm form = new ActivePowerForm();
-            form.Show();
+            new ActivePowerForm().Show();
 
             this.Close();
         }
 
         private void reactivePowerMenuItem_Click(object sender, EventArgs e)
         {
-            ReactivePowerForm form = new ReactivePowerForm();
-            form.Show();
+            new ReactivePowerForm().Show();
 
             this.Close();
         }
@@ -571,48 +557,42 @@ namespace ElectricCalc
         /// </summary>
         private void threePhaseCrossSectionMenuItem_Click(object sender, EventArgs e)
         {
-            CrossSectionForm form = new CrossSectionForm();
-            form.Show();
+            new CrossSectionForm().Show();
 
             this.Close();
         }
 
         private void starConnectionMenuItem_Click(object sender, EventArgs e)
         {
-            StarConnectionForm form = new StarConnectionForm();
-            form.Show();
+            new StarConnectionForm().Show();
 
             this.Close();
         }
 
         private void deltaConnectionMenuItem_Click(object sender, EventArgs e)
         {
-            DeltaConnectionForm form = new DeltaConnectionForm();
-            form.Show();
+            new DeltaConnectionForm().Show();
 
             this.Close();
         }
 
         private void threePhaseApparentPowerMenuItem_Click(object sender, EventArgs e)
         {
-            ThreePhaseApparentForm form = new ThreePhaseApparentForm();
-            form.Show();
+            new ThreePhaseApparentForm().Show();
 
             this.Close();
         }
 
         private void threePhaseActivePowerMenuItem_Click(object sender, EventArgs e)
         {
-            ThreePhaseActivePowerForm form = new ThreePhaseActivePowerForm();
-            form.Show();
+            new ThreePhaseActivePowerForm().Show();
 
             this.Close();
         }
 
         private void threePhaseReactivePowerMenuItem_Click(object sender, EventArgs e)
         {
-            ThreePhaseReactivePowerForm form = new ThreePhaseReactivePowerForm();
-            form.Show();
+            new ThreePhaseReactivePowerForm().Show();
 
             this.Close();
         }

@@ -470,127 +470,109 @@ namespace ElectricCalc
         /// </summary>
         private void VoltageCurrentMenuItem_Click(Object sender, EventArgs e)
         {
-            OhmsLawForm form = new OhmsLawForm();
-            form.Show();
+            new OhmsLawForm().Show();
             this.Close();
         }
 
         private void ConductanceMenuItem_Click(Object sender, EventArgs e)
         {
-            ConductanceForm form = new ConductanceForm();
-            form.Show();
+            new ConductanceForm().Show();
             this.Close();
         }
 
         private void EfficiencyMenuItem_Click(Object sender, EventArgs e)
         {
-            EfficiencyForm form = new EfficiencyForm();
-            form.Show();
+            new EfficiencyForm().Show();
             this.Close();
         }
 
         private void HeatMenuItem_Click(Object sender, EventArgs e)
         {
-            HeatForm form = new HeatForm();
-            form.Show();
+            new HeatForm().Show();
             this.Close();
         }
 
         private void CrossSectionMenuItem_Click(Object sender, EventArgs e)
         {
-            CrossSectionForm form = new CrossSectionForm();
-            form.Show();
+            new CrossSectionForm().Show();
             this.Close();
         }
 
         private void SeriesResistanceMenuItem_Click(Object sender, EventArgs e)
         {
-            SeriesResistanceForm form = new SeriesResistanceForm();
-            form.Show();
+            new SeriesResistanceForm().Show();
             this.Close();
         }
 
         private void ParallelResistanceMenuItem_Click(Object sender, EventArgs e)
         {
-            ParallelResistanceForm form = new ParallelResistanceForm();
-            form.Show();
+            new ParallelResistanceForm().Show();
             this.Close();
         }
 
         private void CapacitanceMenuItem_Click(Object sender, EventArgs e)
         {
-            CapacitanceForm form = new CapacitanceForm();
-            form.Show();
+            new CapacitanceForm().Show();
             this.Close();
         }
 
         private void SeriesCapacitanceMenuItem_Click(Object sender, EventArgs e)
         {
-            SeriesCapacitanceForm form = new SeriesCapacitanceForm();
-            form.Show();
+            new SeriesCapacitanceForm().Show();
             this.Close();
         }
 
         private void ParallelCapacitanceMenuItem_Click(Object sender, EventArgs e)
         {
-            ParallelCapacitanceForm form = new ParallelCapacitanceForm();
-            form.Show();
+            new ParallelCapacitanceForm().Show();
             this.Close();
         }
 
         private void InductionMenuItem_Click(Object sender, EventArgs e)
         {
-            InducedEmfForm form = new InducedEmfForm();
-            form.Show();
+            new InducedEmfForm().Show();
             this.Close();
         }
 
         private void ApparentPowerMenuItem_Click(Object sender, EventArgs e)
         {
-            ApparentPowerForm form = new ApparentPowerForm();
-            form.Show();
+            new ApparentPowerForm().Show();
             this.Close();
         }
 
         private void ActivePowerMenuItem_Click(Object sender, EventArgs e)
         {
-            ActivePowerForm form = new ActivePowerForm();
-            form.Show();
+            new ActivePowerForm().Show();
             this.Close();
         }
 
         private void ReactivePowerMenuItem_Click(Object sender, EventArgs e)
         {
-            ReactivePowerForm form = new ReactivePowerForm();
-            form.Show();
+            new ReactivePowerForm().Show();
             this.Close();
         }
 
         private void ThreePhaseCrossSectionMenuItem_Click(Object sender, EventArgs e)
         {
-            CrossSectionForm form = new CrossSectionForm();
-            form.Show();
+            new CrossSectionForm().Show();
             this.Close();
         }
 
         private void StarConnectionMenuItem_Click(Object sender, EventArgs e)
         {
-            StarConnectionForm form = new StarConnectionForm();
-            form.Show();
+            new StarConnectionForm().Show();
             this.Close();
         }
 
         private void DeltaConnectionMenuItem_Click(Object sender, EventArgs e)
         {
-            DeltaConnectionForm form = new DeltaConnectionForm();
-            form.Show();
+            new DeltaConnectionForm().Show();
             this.Close();
         }
 
         private void ThreePhaseApparentPowerMenuItem_Click(Object sender, EventArgs e)
         {
-            ThreePhaseApparentForm form = new ThreePhaseApparentForm();
-            form.Show();
+            new ThreePhaseApparentForm().Show();
             this.Close();
         }
 
@@ -598,15 +580,13 @@ namespace ElectricCalc
         {
             // Selecting the entry for this same calculation opens a fresh instance, which starts
             // with empty fields, and closes the current one.
-            ThreePhaseActivePowerForm form = new ThreePhaseActivePowerForm();
-            form.Show();
+            new ThreePhaseActivePowerForm().Show();
             this.Close();
         }
 
         private void ThreePhaseReactivePowerMenuItem_Click(Object sender, EventArgs e)
         {
-            ThreePhaseReactivePowerForm form = new ThreePhaseReactivePowerForm();
-            form.Show();
+            new ThreePhaseReactivePowerForm().Show();
             this.Close();
         }
 
