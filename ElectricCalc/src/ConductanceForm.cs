@@ -185,7 +185,7 @@ namespace ElectricCalc
             // Convert.ToChar needs a one-character string. A culture whose decimal separator is
             // longer would make this throw inside the event handler.
             char symbol = Convert.ToChar(numberFormatInfo.NumberDecimalSeparator);
-            if(e.KeyChar==(char)symbol) {isAllowed=true;}
+            if(e.KeyChar==symbol) {isAllowed=true;}
             if(!isAllowed) e.Handled=true;isAllowed=false; 
         }
         #endregion
@@ -204,7 +204,7 @@ namespace ElectricCalc
             if (e.KeyChar == (char)8) { isAllowed = true; }
             NumberFormatInfo numberFormatInfo=NumberFormatInfo.CurrentInfo;
             char symbol = Convert.ToChar(numberFormatInfo.NumberDecimalSeparator);
-            if(e.KeyChar==(char)symbol) {isAllowed=true;}
+            if(e.KeyChar==symbol) {isAllowed=true;}
             if(!isAllowed) e.Handled=true;isAllowed=false; 
             #endregion
           

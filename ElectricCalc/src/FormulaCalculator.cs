@@ -688,7 +688,7 @@ namespace ElectricCalc
             try
             {
                 a = Convert.ToDouble(value);
-                b = 3.1415926535897932384626433832795 * (a * a);
+                b = Math.PI * (a * a);
             }
             catch
             {
@@ -704,7 +704,7 @@ namespace ElectricCalc
             try
             {
                 a = Convert.ToDouble(value);
-                b = 3.1415926535897932384626433832795 * (a * a) / 4;
+                b = Math.PI * (a * a) / 4;
             }
             catch
             {
@@ -720,7 +720,7 @@ namespace ElectricCalc
             try
             {
                 a = Convert.ToDouble(value);
-                b = Math.Sqrt((a * 4) / 3.1415926535897932384626433832795); ;
+                b = Math.Sqrt((a * 4) / Math.PI);
             }
             catch
             {
@@ -736,7 +736,7 @@ namespace ElectricCalc
             try
             {
                 a = Convert.ToDouble(value);
-                b = Math.Sqrt(a / 3.1415926535897932384626433832795);
+                b = Math.Sqrt(a / Math.PI);
             }
             catch
             {

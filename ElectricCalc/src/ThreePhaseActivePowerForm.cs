@@ -343,9 +343,9 @@ namespace ElectricCalc
 	                // its field so the screen shows exactly the values that went into the result.
 	                // If a result is not a string, the cast throws and the catch below reports an
 	                // input error.
-	                string voltage = (string)reportService.NormalizeNumber(voltageTextBox.Text);
-	                string current = (string)reportService.NormalizeNumber(currentTextBox.Text);
-	                string cosPhi = (string)reportService.NormalizeNumber(cosPhiTextBox.Text);
+	                string voltage = reportService.NormalizeNumber(voltageTextBox.Text);
+	                string current = reportService.NormalizeNumber(currentTextBox.Text);
+	                string cosPhi = reportService.NormalizeNumber(cosPhiTextBox.Text);
 	                voltageTextBox.Text = voltage;
 	                currentTextBox.Text = current;
 	                cosPhiTextBox.Text = cosPhi;
