@@ -12,7 +12,7 @@ namespace ElectricCalc
 
         private void CreateDocumentFolder()
         {
-            //Если базовый каталог missing - пробуем создать
+            //Если базового каталога нет - пробуем создать
 
             if (!Directory.Exists("My Documents/ObbeRex PDA Electric 3.0"))
                 try
