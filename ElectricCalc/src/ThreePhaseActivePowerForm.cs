@@ -341,8 +341,6 @@ namespace ElectricCalc
 	            {
 	                // Each input is normalized before use. The normalized text is written back to
 	                // its field so the screen shows exactly the values that went into the result.
-	                // If a result is not a string, the cast throws and the catch below reports an
-	                // input error.
 	                string voltage = reportService.NormalizeNumber(voltageTextBox.Text);
 	                string current = reportService.NormalizeNumber(currentTextBox.Text);
 	                string cosPhi = reportService.NormalizeNumber(cosPhiTextBox.Text);
