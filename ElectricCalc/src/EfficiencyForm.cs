@@ -80,12 +80,12 @@ namespace ElectricCalc
 		private void efficiencyTextBox_KeyPress(Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
 			//номера 48-57 и 8(Backspace), 44(,)  											   					
-			bool изм = false;
-			изм = Regex.IsMatch(e.KeyChar.ToString(), "[0-9]"); 
+			bool allowed = false;
+			allowed = Regex.IsMatch(e.KeyChar.ToString(), "[0-9]"); 
 
 			//Клавиша BackSpase
 			if (e.KeyChar == 8)
-				изм = true;
+				allowed = true;
 
 			//Десятичный разделитель
 			NumberFormatInfo nfi = NumberFormatInfo.CurrentInfo;
@@ -94,12 +94,12 @@ namespace ElectricCalc
 			System.Char dSeparator = System.Convert.ToChar(nfi.NumberDecimalSeparator);
 
 			if (e.KeyChar == dSeparator)
-				изм = true;
+				allowed = true;
 
-			if (!изм)
+			if (!allowed)
 				e.Handled = true;
 
-			изм = false;
+			allowed = false;
 		}
 		
 		/// <summary>
@@ -108,24 +108,24 @@ namespace ElectricCalc
 		private void consumerPowerTextBox_KeyPress(Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
 			//номера 48-57 и 8(Backspace), 44(,)  											   					
-			bool изм = false;
-			изм = Regex.IsMatch(e.KeyChar.ToString(), "[0-9]"); 
+			bool allowed = false;
+			allowed = Regex.IsMatch(e.KeyChar.ToString(), "[0-9]"); 
 
 			//Клавиша BackSpase
 			if (e.KeyChar == 8)
-				изм = true;
+				allowed = true;
 
 			//Десятичный разделитель
 			NumberFormatInfo nfi = NumberFormatInfo.CurrentInfo;
 			System.Char dSeparator = System.Convert.ToChar(nfi.NumberDecimalSeparator);
 
 			if (e.KeyChar == dSeparator)
-				изм = true;
+				allowed = true;
 
-			if (!изм)
+			if (!allowed)
 				e.Handled = true;
 
-			изм = false;
+			allowed = false;
 		}
 		
 		/// <summary>
@@ -134,35 +134,35 @@ namespace ElectricCalc
 		private void sourcePowerTextBox_KeyPress(Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
 			//номера 48-57 и 8(Backspace), 44(,)  											  					
-			bool изм = false;
-			изм = Regex.IsMatch(e.KeyChar.ToString(), "[0-9]"); 
+			bool allowed = false;
+			allowed = Regex.IsMatch(e.KeyChar.ToString(), "[0-9]"); 
 
 			//Клавиша BackSpase
 			if (e.KeyChar == 8)
-				изм = true;
+				allowed = true;
 
 			//Десятичный разделитель
 			NumberFormatInfo nfi = NumberFormatInfo.CurrentInfo;
 			System.Char dSeparator = System.Convert.ToChar(nfi.NumberDecimalSeparator);
 
 			if (e.KeyChar == dSeparator)
-				изм = true;
+				allowed = true;
 
-			if (!изм)
+			if (!allowed)
 				e.Handled = true;
 
-			изм = false;
+			allowed = false;
 		}
 		
 		/// <summary>
 		/// Exactly one of the three fields must be left empty; that field is the one computed. All
-		/// three filled shows a prompt and returns, and fewer than two filled sets flag, which
+		/// three filled shows a prompt and returns, and fewer than two filled sets notEnoughValues, which
 		/// reports too few values after the try block.
 		/// </summary>
 		private void calculateButton_Click(Object sender, System.EventArgs e)
 		{
 			FormulaCalculator calculator = new FormulaCalculator();
-			bool flag = false;
+			bool notEnoughValues = false;
 			if ((efficiencyTextBox.Text != "") && (consumerPowerTextBox.Text != "") && (sourcePowerTextBox.Text != ""))
 			{
 				MessageBox.Show("Оставьте пустое значение напротив той величины, которую требуется рассчитать", "Внимание", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
@@ -184,11 +184,11 @@ namespace ElectricCalc
 								// calculator runs, so the boxes show the same text the result was
 								// built from. If a later step throws, the catch message appears
 								// but the boxes keep the rewritten text.
-								String PP = reportService.NormalizeNumber(efficiencyTextBox.Text);
+								String efficiency = reportService.NormalizeNumber(efficiencyTextBox.Text);
 								String Pn = reportService.NormalizeNumber(consumerPowerTextBox.Text);
-								efficiencyTextBox.Text = PP;
+								efficiencyTextBox.Text = efficiency;
 								consumerPowerTextBox.Text = Pn;
-								sourcePowerTextBox.Text = calculator.QuotientAlt(PP, Pn);
+								sourcePowerTextBox.Text = calculator.QuotientAlt(efficiency, Pn);
 								efficiencyTextBox.BackColor = Color.White;
 								consumerPowerTextBox.BackColor = Color.White;
 								// A red background with white text marks the computed field. The
@@ -204,13 +204,13 @@ namespace ElectricCalc
 						{
 							if (sourcePowerTextBox.Text != "")
 							{
-								String PP = reportService.NormalizeNumber(efficiencyTextBox.Text);
-								String Pз = reportService.NormalizeNumber(sourcePowerTextBox.Text);
-								efficiencyTextBox.Text = PP;
-								sourcePowerTextBox.Text = Pз;
+								String efficiency = reportService.NormalizeNumber(efficiencyTextBox.Text);
+								String Ps = reportService.NormalizeNumber(sourcePowerTextBox.Text);
+								efficiencyTextBox.Text = efficiency;
+								sourcePowerTextBox.Text = Ps;
 								// This branch computes the consumer power from the efficiency and
 								// the source power. Its field takes the highlight.
-								consumerPowerTextBox.Text = calculator.ProductAlt(PP, Pз);
+								consumerPowerTextBox.Text = calculator.ProductAlt(efficiency, Ps);
 								efficiencyTextBox.BackColor = Color.White;
 								consumerPowerTextBox.BackColor = Color.Red;
 								sourcePowerTextBox.BackColor = Color.White;
@@ -219,7 +219,7 @@ namespace ElectricCalc
 								sourcePowerTextBox.ForeColor = Color.Black;
 							}
 							else
-								flag = true;
+								notEnoughValues = true;
 						}
 					}
 					else
@@ -227,12 +227,12 @@ namespace ElectricCalc
 						if ((consumerPowerTextBox.Text != "") && (sourcePowerTextBox.Text != ""))
 						{
 							String Pn = reportService.NormalizeNumber(consumerPowerTextBox.Text);
-							String Pз = reportService.NormalizeNumber(sourcePowerTextBox.Text);
+							String Ps = reportService.NormalizeNumber(sourcePowerTextBox.Text);
 							consumerPowerTextBox.Text = Pn;
-							sourcePowerTextBox.Text = Pз;
+							sourcePowerTextBox.Text = Ps;
 							// This branch computes the efficiency from the consumer and source
 							// powers. Its field takes the highlight.
-							efficiencyTextBox.Text = calculator.RatioAlt(Pn, Pз);
+							efficiencyTextBox.Text = calculator.RatioAlt(Pn, Ps);
 							efficiencyTextBox.BackColor = Color.Red;
 							consumerPowerTextBox.BackColor = Color.White;
 							sourcePowerTextBox.BackColor = Color.White;
@@ -241,7 +241,7 @@ namespace ElectricCalc
 							sourcePowerTextBox.ForeColor = Color.Black;
 						}
 						else
-							flag = true;
+							notEnoughValues = true;
 					}
 				}
 				catch
@@ -250,9 +250,9 @@ namespace ElectricCalc
 				}
 			}
 
-			if (flag)
+			if (notEnoughValues)
 				MessageBox.Show("Недостаточно величин для расчета.", "Внимание", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
-			flag = false;
+			notEnoughValues = false;
 
 		}
 		private void closeMenuItem_Click(Object sender, System.EventArgs e)
@@ -427,20 +427,20 @@ namespace ElectricCalc
 		/// </summary>
 		private void saveMenuItem_Click(object sender, EventArgs e)
 		{
-			DialogResult el;
-			ArrayList pnts;
-			el = saveFileDialog.ShowDialog();
-			if (el != DialogResult.OK)
+			DialogResult result;
+			ArrayList lines;
+			result = saveFileDialog.ShowDialog();
+			if (result != DialogResult.OK)
 				return;
-			pnts = new ArrayList();
-			pnts.Add("Расчет  КПД, полезной и затраченной мощности");
-			pnts.Add("КПД, %:" + efficiencyTextBox.Text);
-			pnts.Add("Мощность (Потребителя), Ватт:" + consumerPowerTextBox.Text);
-			pnts.Add("Мощность (Источника), Ватт:" + sourcePowerTextBox.Text);
-			reportService.SaveReport(pnts, saveFileDialog.FileName);
+			lines = new ArrayList();
+			lines.Add("Расчет  КПД, полезной и затраченной мощности");
+			lines.Add("КПД, %:" + efficiencyTextBox.Text);
+			lines.Add("Мощность (Потребителя), Ватт:" + consumerPowerTextBox.Text);
+			lines.Add("Мощность (Источника), Ватт:" + sourcePowerTextBox.Text);
+			reportService.SaveReport(lines, saveFileDialog.FileName);
 		}
 		
-		private void infoMenuItem_Click(object sender, EventArgs e)
+		private void aboutMenuItem_Click(object sender, EventArgs e)
 		{
 			new AboutForm().Show();
 		}

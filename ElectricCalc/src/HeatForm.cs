@@ -61,13 +61,13 @@ namespace ElectricCalc
 
 		/// <summary>
 		/// Exactly one of the four fields must be left empty; that field is the one computed. All
-		/// four filled shows a prompt and returns, and fewer than three filled sets flag, which
+		/// four filled shows a prompt and returns, and fewer than three filled sets notEnoughValues, which
 		/// reports too few values after the try block.
 		/// </summary>
 		private void calculateButton_Click(Object sender, System.EventArgs e)
 		{
 			FormulaCalculator calculator = new FormulaCalculator();
-			bool flag = false;
+			bool notEnoughValues = false;
 			TextBox[] boxes = { heatTextBox, currentTextBox, resistanceTextBox, timeTextBox };
 			TextBox emptyBox = null;
 			int filled = 0;
@@ -116,7 +116,7 @@ namespace ElectricCalc
 						}
 					}
 					else
-						flag = true;
+						notEnoughValues = true;
 				}
 				catch
 				{
@@ -124,7 +124,7 @@ namespace ElectricCalc
 				}
 			}
 
-			if (flag)
+			if (notEnoughValues)
 				MessageBox.Show("Недостаточно величин для расчета.", "Внимание", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
 		}
 
@@ -160,18 +160,18 @@ namespace ElectricCalc
 		/// </summary>
 		private void saveMenuItem_Click(object sender, EventArgs e)
 		{
-			DialogResult el;
-			ArrayList pnts;
-			el = saveFileDialog.ShowDialog();
-			if (el != DialogResult.OK)
+			DialogResult result;
+			ArrayList lines;
+			result = saveFileDialog.ShowDialog();
+			if (result != DialogResult.OK)
 				return;
-			pnts = new ArrayList();
-			pnts.Add("Расчет количества тепла выделенного в проводнике, силы тока, сопротивления и времени, за которое выделяется тепло");
-			pnts.Add("Кол-во тепла, Дж:" + heatTextBox.Text);
-			pnts.Add("Сила тока, А:" + currentTextBox.Text);
-			pnts.Add("Сопротивление, Ом:" + resistanceTextBox.Text);
-			pnts.Add("Время, с:" + timeTextBox.Text);
-			reportService.SaveReport(pnts, saveFileDialog.FileName);
+			lines = new ArrayList();
+			lines.Add("Расчет количества тепла выделенного в проводнике, силы тока, сопротивления и времени, за которое выделяется тепло");
+			lines.Add("Кол-во тепла, Дж:" + heatTextBox.Text);
+			lines.Add("Сила тока, А:" + currentTextBox.Text);
+			lines.Add("Сопротивление, Ом:" + resistanceTextBox.Text);
+			lines.Add("Время, с:" + timeTextBox.Text);
+			reportService.SaveReport(lines, saveFileDialog.FileName);
 		}
 
 		#region Windows Form Designer generated code

@@ -63,13 +63,13 @@ namespace ElectricCalc
 
 		/// <summary>
 		/// Exactly one of the five fields must be left empty; that field is the one computed. All
-		/// five filled shows a prompt and returns, and fewer than four filled sets flag, which
+		/// five filled shows a prompt and returns, and fewer than four filled sets notEnoughValues, which
 		/// reports too few values after the try block.
 		/// </summary>
 		private void calculateButton_Click(Object sender, System.EventArgs e)
 		{
 			FormulaCalculator calculator = new FormulaCalculator();
-			bool flag = false;
+			bool notEnoughValues = false;
 			TextBox[] boxes = { emfTextBox, inductionTextBox, turnsTextBox, frequencyTextBox, areaTextBox };
 			TextBox emptyBox = null;
 			int filled = 0;
@@ -121,7 +121,7 @@ namespace ElectricCalc
 						}
 					}
 					else
-						flag = true;
+						notEnoughValues = true;
 				}
 				catch
 				{
@@ -129,7 +129,7 @@ namespace ElectricCalc
 				}
 			}
 
-			if (flag)
+			if (notEnoughValues)
 				MessageBox.Show("Недостаточно величин для расчета.", "Внимание", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
 		}
 
@@ -165,19 +165,19 @@ namespace ElectricCalc
 		/// </summary>
 		private void saveMenuItem_Click(object sender, EventArgs e)
 		{
-			DialogResult el;
-			ArrayList pnts;
-			el = saveFileDialog.ShowDialog();
-			if (el != DialogResult.OK)
+			DialogResult result;
+			ArrayList lines;
+			result = saveFileDialog.ShowDialog();
+			if (result != DialogResult.OK)
 				return;
-			pnts = new ArrayList();
-			pnts.Add("Расчет Э.Д.С. наведенной в катушке (Закон электромагнитной индукции)");
-			pnts.Add("Э.Д.С., В:" + emfTextBox.Text);
-			pnts.Add("Магнитная индукция, Тл:" + inductionTextBox.Text);
-			pnts.Add("Число витков:" + turnsTextBox.Text);
-			pnts.Add("Частота, Гц:" + frequencyTextBox.Text);
-			pnts.Add("Сечение сердечника, м²:" + areaTextBox.Text);
-			reportService.SaveReport(pnts, saveFileDialog.FileName);
+			lines = new ArrayList();
+			lines.Add("Расчет Э.Д.С. наведенной в катушке (Закон электромагнитной индукции)");
+			lines.Add("Э.Д.С., В:" + emfTextBox.Text);
+			lines.Add("Магнитная индукция, Тл:" + inductionTextBox.Text);
+			lines.Add("Число витков:" + turnsTextBox.Text);
+			lines.Add("Частота, Гц:" + frequencyTextBox.Text);
+			lines.Add("Сечение сердечника, м²:" + areaTextBox.Text);
+			reportService.SaveReport(lines, saveFileDialog.FileName);
 		}
 
 		#region Windows Form Designer generated code

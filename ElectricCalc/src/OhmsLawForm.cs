@@ -62,12 +62,12 @@ namespace ElectricCalc
 		/// <summary>
 		/// Exactly two of the four boxes must be filled; the two empty ones are computed from the
 		/// known pair and painted red. Three or four filled shows a prompt and returns, and fewer
-		/// than two sets flag, which reports too few values after the try block.
+		/// than two sets notEnoughValues, which reports too few values after the try block.
 		/// </summary>
 		private void calculateButton_Click(Object sender, System.EventArgs e)
 		{
 			FormulaCalculator calculator = new FormulaCalculator();
-			bool flag = false;
+			bool notEnoughValues = false;
 			TextBox[] boxes = { voltageTextBox, currentTextBox, resistanceTextBox, powerTextBox };
 			bool u = voltageTextBox.Text != "";
 			bool i = currentTextBox.Text != "";
@@ -87,7 +87,7 @@ namespace ElectricCalc
 			try
 			{
 				if (filled < 2)
-					flag = true;
+					notEnoughValues = true;
 				else
 				{
 					foreach (TextBox box in boxes)
@@ -142,7 +142,7 @@ namespace ElectricCalc
 				MessageBox.Show("Ошибка при вводе данных", "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
 			}
 
-			if (flag)
+			if (notEnoughValues)
 				MessageBox.Show("Недостаточно величин для расчета.", "Внимание", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
 		}
 
@@ -178,18 +178,18 @@ namespace ElectricCalc
 		/// </summary>
 		private void saveMenuItem_Click(object sender, EventArgs e)
 		{
-			DialogResult el;
-			ArrayList pnts;
-			el = saveFileDialog.ShowDialog();
-			if (el != DialogResult.OK)
+			DialogResult result;
+			ArrayList lines;
+			result = saveFileDialog.ShowDialog();
+			if (result != DialogResult.OK)
 				return;
-			pnts = new ArrayList();
-			pnts.Add("Расчет напряжения, силы тока, сопротивления и мощности");
-			pnts.Add("Напряжение, В:" + voltageTextBox.Text);
-			pnts.Add("Сила тока, А:" + currentTextBox.Text);
-			pnts.Add("Сопротивление, Ом:" + resistanceTextBox.Text);
-			pnts.Add("Мощность, Ватт:" + powerTextBox.Text);
-			reportService.SaveReport(pnts, saveFileDialog.FileName);
+			lines = new ArrayList();
+			lines.Add("Расчет напряжения, силы тока, сопротивления и мощности");
+			lines.Add("Напряжение, В:" + voltageTextBox.Text);
+			lines.Add("Сила тока, А:" + currentTextBox.Text);
+			lines.Add("Сопротивление, Ом:" + resistanceTextBox.Text);
+			lines.Add("Мощность, Ватт:" + powerTextBox.Text);
+			reportService.SaveReport(lines, saveFileDialog.FileName);
 		}
 
 		#region Windows Form Designer generated code
