@@ -222,7 +222,7 @@ namespace ElectricCalc
             this.threePhaseReactivePowerMenuItem.Text = "Расчет реактивной мощности трехфазного переменного тока";
             this.threePhaseReactivePowerMenuItem.Click += new System.EventHandler(this.threePhaseReactivePowerMenuItem_Click);
             // 
-            // label1
+            // titleLabel
             // 
             this.titleLabel.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.titleLabel.Location = new System.Drawing.Point(0, 0);
@@ -231,7 +231,7 @@ namespace ElectricCalc
             this.titleLabel.Text = "Расчет сопротивления при последовательном соединении";
             this.titleLabel.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
-            // label2
+            // resistanceLabel
             // 
             this.resistanceLabel.Location = new System.Drawing.Point(1, 38);
             this.resistanceLabel.Name = "label2";
@@ -239,7 +239,7 @@ namespace ElectricCalc
             this.resistanceLabel.Text = "Сопротивление,Ом:";
             this.resistanceLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
             // 
-            // label3
+            // totalResistanceLabel
             // 
             this.totalResistanceLabel.Location = new System.Drawing.Point(4, 69);
             this.totalResistanceLabel.Name = "label3";
@@ -247,7 +247,7 @@ namespace ElectricCalc
             this.totalResistanceLabel.Text = "Общее сопротивление,Ом:";
             this.totalResistanceLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
             // 
-            // textBox1
+            // resistanceTextBox
             // 
             this.resistanceTextBox.Location = new System.Drawing.Point(127, 38);
             this.resistanceTextBox.Name = "textBox1";
@@ -256,7 +256,7 @@ namespace ElectricCalc
             this.resistanceTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.resistanceTextBox_KeyPress);
             this.resistanceTextBox.TextChanged += new System.EventHandler(this.resistanceTextBox_TextChanged);
             // 
-            // button1
+            // resetButton
             // 
             this.resetButton.BackColor = System.Drawing.SystemColors.ControlDark;
             this.resetButton.ForeColor = System.Drawing.Color.White;
@@ -267,7 +267,7 @@ namespace ElectricCalc
             this.resetButton.Text = "Сброс";
             this.resetButton.Click += new System.EventHandler(this.resetButton_Click);
             // 
-            // button2
+            // calculateButton
             // 
             this.calculateButton.BackColor = System.Drawing.SystemColors.ControlDark;
             this.calculateButton.ForeColor = System.Drawing.Color.White;
@@ -278,7 +278,7 @@ namespace ElectricCalc
             this.calculateButton.Text = "Расчет";
             this.calculateButton.Click += new System.EventHandler(this.calculateButton_Click);
             // 
-            // button3
+            // addButton
             // 
             this.addButton.BackColor = System.Drawing.SystemColors.ControlDark;
             this.addButton.Enabled = false;
@@ -290,21 +290,21 @@ namespace ElectricCalc
             this.addButton.Text = "+";
             this.addButton.Click += new System.EventHandler(this.addButton_Click);
             // 
-            // listBox1
+            // valuesListBox
             // 
             this.valuesListBox.Location = new System.Drawing.Point(5, 205);
             this.valuesListBox.Name = "listBox1";
             this.valuesListBox.Size = new System.Drawing.Size(230, 86);
             this.valuesListBox.TabIndex = 8;
             // 
-            // label4
+            // valuesLabel
             // 
             this.valuesLabel.Location = new System.Drawing.Point(4, 182);
             this.valuesLabel.Name = "label4";
             this.valuesLabel.Size = new System.Drawing.Size(167, 20);
             this.valuesLabel.Text = "Введенные значения:";
             // 
-            // label5
+            // totalResistanceValueLabel
             // 
             this.totalResistanceValueLabel.Location = new System.Drawing.Point(127, 83);
             this.totalResistanceValueLabel.Name = "label5";
@@ -313,7 +313,7 @@ namespace ElectricCalc
             this.saveFileDialog.FileName = "value";
             this.saveFileDialog.Filter = "Text files (*.txt)|*.txt";
             // 
-            // Form7
+            // SeriesResistanceForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
@@ -392,35 +392,35 @@ namespace ElectricCalc
 
 		private void resistanceTextBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			bool Numonly=false;
+			bool isAllowed=false;
 
 			// Each keystroke is tested alone, so more than one separator can still be typed.
-			Numonly=Regex.IsMatch(e.KeyChar.ToString(), "[0-9]");
+			isAllowed=Regex.IsMatch(e.KeyChar.ToString(), "[0-9]");
 
 			// Backspace arrives as KeyChar 8; it must pass or the user could not correct a typo.
 			// Other control keys are still rejected.
 			if(e.KeyChar==(char)8)
 			{
-				Numonly=true;
+				isAllowed=true;
 			}
 
 			// The separator comes from the current culture, so the accepted key matches the number
 			// format the rest of the program reads with.
-			NumberFormatInfo info1 = NumberFormatInfo.CurrentInfo;
-			char decsep = Convert.ToChar(info1.NumberDecimalSeparator);
+			NumberFormatInfo numberFormatInfo = NumberFormatInfo.CurrentInfo;
+			char decimalSeparator = Convert.ToChar(numberFormatInfo.NumberDecimalSeparator);
 
-			if(e.KeyChar==decsep)
+			if(e.KeyChar==decimalSeparator)
 			{
-				Numonly=true;
+				isAllowed=true;
 			}
 
-			if(Numonly==false)
+			if(isAllowed==false)
 			{			
 				// Setting Handled drops the keystroke, so only digits, backspace and the separator
 				// ever reach the box.
 				e.Handled=true;				
 			}
-			Numonly=false;
+			isAllowed=false;
 		}
 
 		private void resetButton_Click(object sender, System.EventArgs e)

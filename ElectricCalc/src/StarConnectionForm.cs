@@ -69,7 +69,7 @@ namespace ElectricCalc
         /// </summary>
         private void CalculateButton_Click(object sender, System.EventArgs e)
         {
-            bool flag = false;
+            bool notEnoughValues = false;
             if ((lineVoltageTextBox.Text != "" && phaseVoltageTextBox.Text != "") || (lineCurrentTextBox.Text != "" && phaseCurrentTextBox.Text != ""))
             {
                 MessageBox.Show("Оставьте пустое значение напротив той величины, которую требуется рассчитать", "Внимание", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
@@ -79,13 +79,13 @@ namespace ElectricCalc
             {
                 bool voltages = CalculatePair(lineVoltageTextBox, phaseVoltageTextBox, star);
                 bool currents = CalculatePair(lineCurrentTextBox, phaseCurrentTextBox, !star);
-                flag = !voltages && !currents;
+                notEnoughValues = !voltages && !currents;
             }
             catch
             {
                 MessageBox.Show("Ошибка при вводе данных", "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
             }
-            if (flag)
+            if (notEnoughValues)
                 MessageBox.Show("Недостаточно величин для расчета.", "Внимание", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
         }
 
