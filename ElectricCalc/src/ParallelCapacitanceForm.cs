@@ -355,12 +355,12 @@ namespace ElectricCalc
 			// Clearing the result forces a new Calculate after any addition, so a shown total
 			// never leaves out a listed value.
 			this.resultLabel.Text = "";
-			String aVal = this.reportService.NormalizeNumber(this.capacitanceTextBox.Text);
-			this.values.Add(aVal);
+			String value = this.reportService.NormalizeNumber(this.capacitanceTextBox.Text);
+			this.values.Add(value);
 			// The counter only numbers the list entries shown to the user; it must be reset
 			// together with values, as ResetButton_Click does.
 			this.valueCount += 1;
-			this.valuesListBox.Items.Add("Ёмкость " + this.valueCount + ": " + aVal + "");
+			this.valuesListBox.Items.Add("Ёмкость " + this.valueCount + ": " + value + "");
 			this.capacitanceTextBox.Text = "";
     	}
 		
@@ -396,12 +396,12 @@ namespace ElectricCalc
 		/// </summary>
 		private void CapacitanceTextBox_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			Boolean fVal = false;
-			fVal = Regex.IsMatch(e.KeyChar.ToString(), "[0-9]");
+			Boolean allowed = false;
+			allowed = Regex.IsMatch(e.KeyChar.ToString(), "[0-9]");
 
 			if (e.KeyChar == 8)
 			{
-				fVal = true;
+				allowed = true;
 			}
 
 			NumberFormatInfo nfi = NumberFormatInfo.CurrentInfo;
@@ -410,13 +410,13 @@ namespace ElectricCalc
 			char separator = Convert.ToChar(nfi.NumberDecimalSeparator);
 			if (e.KeyChar == separator)
 			{
-				fVal = true;
+				allowed = true;
 			}
-			if (!fVal)
+			if (!allowed)
 			{
 				e.Handled = true;
 			}
-			fVal = false;
+			allowed = false;
 		}
 
 		/// <summary>
@@ -578,16 +578,16 @@ namespace ElectricCalc
 		/// </summary>
 		private void SaveMenuItem_Click(object sender, EventArgs e)
 		{
-			System.Windows.Forms.DialogResult dr = this.saveFileDialog.ShowDialog();
+			System.Windows.Forms.DialogResult result = this.saveFileDialog.ShowDialog();
 			// Cancelling the dialog writes nothing.
-			if (dr != System.Windows.Forms.DialogResult.OK)
+			if (result != System.Windows.Forms.DialogResult.OK)
 			{
 				return;
 			}
-			ArrayList av = new ArrayList();
-			av.Add("Расчет емкости при параллельном соединении");
-			av.Add("Общая емкость, Фарад:" + this.resultLabel.Text + "");
-			this.reportService.SaveReport(av,this.saveFileDialog.FileName);
+			ArrayList lines = new ArrayList();
+			lines.Add("Расчет емкости при параллельном соединении");
+			lines.Add("Общая емкость, Фарад:" + this.resultLabel.Text + "");
+			this.reportService.SaveReport(lines,this.saveFileDialog.FileName);
 			
 		}
 

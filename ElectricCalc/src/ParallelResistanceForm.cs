@@ -13,17 +13,17 @@ namespace ElectricCalc
 		ArrayList values;
 		ReportService reportService;
 		private System.ComponentModel.IContainer components;
-		private System.Windows.Forms.MainMenu mainMenu1;
-		private System.Windows.Forms.Label label1;
-		private System.Windows.Forms.Label label2;
-		private System.Windows.Forms.Button button1;
-		private System.Windows.Forms.Button button2;
-		private System.Windows.Forms.TextBox textBox1;
-		private System.Windows.Forms.Button button3;
-		private System.Windows.Forms.Label label3;
-		private System.Windows.Forms.Label label4;
-		private System.Windows.Forms.Label label5;
-		private System.Windows.Forms.ListBox listBox1;
+		private System.Windows.Forms.MainMenu mainMenu;
+		private System.Windows.Forms.Label titleLabel;
+		private System.Windows.Forms.Label resistanceLabel;
+		private System.Windows.Forms.Button resetButton;
+		private System.Windows.Forms.Button calculateButton;
+		private System.Windows.Forms.TextBox resistanceTextBox;
+		private System.Windows.Forms.Button addButton;
+		private System.Windows.Forms.Label totalResistanceLabel;
+		private System.Windows.Forms.Label totalResistanceValueLabel;
+		private System.Windows.Forms.Label valuesLabel;
+		private System.Windows.Forms.ListBox valuesListBox;
 		private System.Windows.Forms.MenuItem fileMenuItem;
 		private System.Windows.Forms.MenuItem closeMenuItem;
 		private System.Windows.Forms.MenuItem exitMenuItem;
@@ -58,7 +58,7 @@ namespace ElectricCalc
 		private System.Windows.Forms.MenuItem threePhaseApparentMenuItem;
 		private System.Windows.Forms.MenuItem threePhaseActiveMenuItem;
 		private System.Windows.Forms.MenuItem threePhaseReactiveMenuItem;
-		private System.Windows.Forms.SaveFileDialog saveFileDialog1;
+		private System.Windows.Forms.SaveFileDialog saveFileDialog;
 
         public ParallelResistanceForm()
 		{
@@ -70,7 +70,7 @@ namespace ElectricCalc
 
    		private void calculateButton_Click(object sender, System.EventArgs e)
 		{
-		   FormulaCalculator frmForm1=new FormulaCalculator();
+		   FormulaCalculator calculator=new FormulaCalculator();
 		
                   
   		   // Needs at least one stored value; a single value is accepted.
@@ -78,7 +78,7 @@ namespace ElectricCalc
 		   {
 		       // The total is written as text, and saveMenuItem_Click reads it back from this
 		       // label.
-		       label4.Text=frmForm1.ProductOverSum(values);
+		       totalResistanceValueLabel.Text=calculator.ProductOverSum(values);
 		   }
 		   else
 		   {
@@ -90,32 +90,32 @@ namespace ElectricCalc
 	   {
       		// Clears the shown total so a result from the earlier list is never shown or saved
       		// once a new value is added; a save before the next calculation writes an empty total.
-      		label4.Text="";
+      		totalResistanceValueLabel.Text="";
 		// Values are kept as the normalized strings, not parsed numbers, and the list shows that
 		// same string, so what the user sees is what gets calculated.
-		string s=reportService.NormalizeNumber(textBox1.Text);
-        	values.Add(s);
+		string value=reportService.NormalizeNumber(resistanceTextBox.Text);
+        	values.Add(value);
    
 		// count is the 1-based number of the entry just added and must stay equal to values.Count;
 		// resetButton_Click clears both together.
 		count=count+1;
-		listBox1.Items.Add("Сопртивление "+count+": "+s+" Ом");
-                // Emptying the box fires textBox1_TextChanged, which disables the "+" button until
+		valuesListBox.Items.Add("Сопртивление "+count+": "+value+" Ом");
+                // Emptying the box fires resistanceTextBox_TextChanged, which disables the "+" button until
                 // something is typed again.
-                textBox1.Text="";
+                resistanceTextBox.Text="";
 	   }
 
-	   private void textBox1_TextChanged(object sender, System.EventArgs e)
+	   private void resistanceTextBox_TextChanged(object sender, System.EventArgs e)
 	   {
    		// The "+" button starts disabled and is enabled only while the box holds text, so an empty
    		// entry cannot be added with it.
-   		if(textBox1.Text=="")
+   		if(resistanceTextBox.Text=="")
 		{
-	           button3.Enabled=false;
+	           addButton.Enabled=false;
 		}
 			else
 		{  	
-	 	   button3.Enabled=true;
+	 	   addButton.Enabled=true;
 		}
 
 	   }
@@ -127,29 +127,29 @@ namespace ElectricCalc
 	   /// separator. Any other key is marked handled and never reaches the box. Only typed keys are
 	   /// filtered, not pasted text.
 	   /// </summary>
-	   private void textBox1_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+	   private void resistanceTextBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 	   {
-         	bool oSt=false;
-         	oSt=System.Text.RegularExpressions.Regex.IsMatch(e.KeyChar.ToString(),"[0-9]");
+         	bool allowed=false;
+         	allowed=System.Text.RegularExpressions.Regex.IsMatch(e.KeyChar.ToString(),"[0-9]");
          	if (e.KeyChar==8)
-             		oSt=true;
+             		allowed=true;
          	System.Globalization.NumberFormatInfo nfi = System.Globalization.NumberFormatInfo.CurrentInfo;
          	// Convert.ToChar throws if the culture's decimal separator is more than one character
          	// long.
-         	char scks = System.Convert.ToChar(nfi.NumberDecimalSeparator);            
-         	if (e.KeyChar==scks)
-             		oSt = true;
- 		if(oSt == false) e.Handled = true;
-         	oSt=false;
+         	char separator = System.Convert.ToChar(nfi.NumberDecimalSeparator);            
+         	if (e.KeyChar==separator)
+             		allowed = true;
+ 		if(allowed == false) e.Handled = true;
+         	allowed=false;
 	   }
 	   
 	   private void resetButton_Click(object sender, System.EventArgs e)
 	   {
-      		textBox1.Text="";
+      		resistanceTextBox.Text="";
 		// "0" matches the label's initial text set in InitializeComponent.
-		label4.Text="0";
+		totalResistanceValueLabel.Text="0";
 		values.Clear();
-		listBox1.Items.Clear();
+		valuesListBox.Items.Clear();
 		count=0;	
 	   }
 
@@ -290,7 +290,7 @@ namespace ElectricCalc
 
 	private void saveMenuItem_Click(object sender, System.EventArgs e)
 	{
-		DialogResult saveResult = saveFileDialog1.ShowDialog();
+		DialogResult saveResult = saveFileDialog.ShowDialog();
 		// Cancelling the dialog writes nothing.
 		if(saveResult != DialogResult.OK)		
 		{
@@ -300,8 +300,8 @@ namespace ElectricCalc
        		saveData.Add("Расчет сопротивления при параллельном соединении");
        		// Saves the total exactly as displayed: "0" after a reset, or empty after an add with
        		// no new calculation.
-       		saveData.Add("Общее сопротивление,Ом:"+label4.Text);
-	    	reportService.SaveReport(saveData, saveFileDialog1.FileName);
+       		saveData.Add("Общее сопротивление,Ом:"+totalResistanceValueLabel.Text);
+	    	reportService.SaveReport(saveData, saveFileDialog.FileName);
 	}
     
 	
@@ -323,7 +323,7 @@ namespace ElectricCalc
 		private void InitializeComponent()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ParallelResistanceForm));
-			this.mainMenu1 = new System.Windows.Forms.MainMenu();
+			this.mainMenu = new System.Windows.Forms.MainMenu();
 			this.fileMenuItem = new System.Windows.Forms.MenuItem();
 			this.exitMenuItem = new System.Windows.Forms.MenuItem();
 			this.separatorMenuItem1 = new System.Windows.Forms.MenuItem();
@@ -358,24 +358,24 @@ namespace ElectricCalc
 			this.threePhaseApparentMenuItem = new System.Windows.Forms.MenuItem();
 			this.threePhaseActiveMenuItem = new System.Windows.Forms.MenuItem();
 			this.threePhaseReactiveMenuItem = new System.Windows.Forms.MenuItem();
-			this.label1 = new System.Windows.Forms.Label();
-			this.label2 = new System.Windows.Forms.Label();
-			this.button1 = new System.Windows.Forms.Button();
-			this.button2 = new System.Windows.Forms.Button();
-			this.textBox1 = new System.Windows.Forms.TextBox();
-			this.button3 = new System.Windows.Forms.Button();
-			this.label3 = new System.Windows.Forms.Label();
-			this.label4 = new System.Windows.Forms.Label();
-			this.label5 = new System.Windows.Forms.Label();
-			this.listBox1 = new System.Windows.Forms.ListBox();
-			this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
+			this.titleLabel = new System.Windows.Forms.Label();
+			this.resistanceLabel = new System.Windows.Forms.Label();
+			this.resetButton = new System.Windows.Forms.Button();
+			this.calculateButton = new System.Windows.Forms.Button();
+			this.resistanceTextBox = new System.Windows.Forms.TextBox();
+			this.addButton = new System.Windows.Forms.Button();
+			this.totalResistanceLabel = new System.Windows.Forms.Label();
+			this.totalResistanceValueLabel = new System.Windows.Forms.Label();
+			this.valuesLabel = new System.Windows.Forms.Label();
+			this.valuesListBox = new System.Windows.Forms.ListBox();
+			this.saveFileDialog = new System.Windows.Forms.SaveFileDialog();
 			this.SuspendLayout();
 			// 
 			// mainMenu1
 			// 
-			this.mainMenu1.MenuItems.Add(this.fileMenuItem);
-			this.mainMenu1.MenuItems.Add(this.onePhaseMenuItem);
-			this.mainMenu1.MenuItems.Add(this.threePhaseMenuItem);
+			this.mainMenu.MenuItems.Add(this.fileMenuItem);
+			this.mainMenu.MenuItems.Add(this.onePhaseMenuItem);
+			this.mainMenu.MenuItems.Add(this.threePhaseMenuItem);
 			// 
 			// fileMenuItem
 			// 
@@ -570,96 +570,96 @@ namespace ElectricCalc
 			// 
 			// label1
 			// 
-			this.label1.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
-			this.label1.Location = new System.Drawing.Point(0, 0);
-			this.label1.Name = "label1";
-			this.label1.Size = new System.Drawing.Size(240, 36);
-			this.label1.Text = "Расчет сопротивления при параллельном соединении";
-			this.label1.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+			this.titleLabel.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+			this.titleLabel.Location = new System.Drawing.Point(0, 0);
+			this.titleLabel.Name = "label1";
+			this.titleLabel.Size = new System.Drawing.Size(240, 36);
+			this.titleLabel.Text = "Расчет сопротивления при параллельном соединении";
+			this.titleLabel.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 			// 
 			// label2
 			// 
-			this.label2.Location = new System.Drawing.Point(1, 38);
-			this.label2.Name = "label2";
-			this.label2.Size = new System.Drawing.Size(120, 21);
-			this.label2.Text = "Сопротивление,Ом:";
+			this.resistanceLabel.Location = new System.Drawing.Point(1, 38);
+			this.resistanceLabel.Name = "label2";
+			this.resistanceLabel.Size = new System.Drawing.Size(120, 21);
+			this.resistanceLabel.Text = "Сопротивление,Ом:";
 			// 
 			// button1
 			// 
-			this.button1.BackColor = System.Drawing.SystemColors.ControlDark;
-			this.button1.ForeColor = System.Drawing.Color.White;
-			this.button1.Location = new System.Drawing.Point(13, 126);
-			this.button1.Name = "button1";
-			this.button1.Size = new System.Drawing.Size(100, 20);
-			this.button1.TabIndex = 2;
-			this.button1.Text = "Сброс";
-			this.button1.Click += new System.EventHandler(this.resetButton_Click);
+			this.resetButton.BackColor = System.Drawing.SystemColors.ControlDark;
+			this.resetButton.ForeColor = System.Drawing.Color.White;
+			this.resetButton.Location = new System.Drawing.Point(13, 126);
+			this.resetButton.Name = "button1";
+			this.resetButton.Size = new System.Drawing.Size(100, 20);
+			this.resetButton.TabIndex = 2;
+			this.resetButton.Text = "Сброс";
+			this.resetButton.Click += new System.EventHandler(this.resetButton_Click);
 			// 
 			// button2
 			// 
-			this.button2.BackColor = System.Drawing.SystemColors.ControlDark;
-			this.button2.ForeColor = System.Drawing.Color.White;
-			this.button2.Location = new System.Drawing.Point(127, 126);
-			this.button2.Name = "button2";
-			this.button2.Size = new System.Drawing.Size(100, 20);
-			this.button2.TabIndex = 3;
-			this.button2.Text = "Расчет";
-			this.button2.Click += new System.EventHandler(this.calculateButton_Click);
+			this.calculateButton.BackColor = System.Drawing.SystemColors.ControlDark;
+			this.calculateButton.ForeColor = System.Drawing.Color.White;
+			this.calculateButton.Location = new System.Drawing.Point(127, 126);
+			this.calculateButton.Name = "button2";
+			this.calculateButton.Size = new System.Drawing.Size(100, 20);
+			this.calculateButton.TabIndex = 3;
+			this.calculateButton.Text = "Расчет";
+			this.calculateButton.Click += new System.EventHandler(this.calculateButton_Click);
 			// 
 			// textBox1
 			// 
-			this.textBox1.Location = new System.Drawing.Point(127, 38);
-			this.textBox1.Name = "textBox1";
-			this.textBox1.Size = new System.Drawing.Size(85, 21);
-			this.textBox1.TabIndex = 4;
-			this.textBox1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox1_KeyPress);
-			this.textBox1.TextChanged += new System.EventHandler(this.textBox1_TextChanged);
+			this.resistanceTextBox.Location = new System.Drawing.Point(127, 38);
+			this.resistanceTextBox.Name = "textBox1";
+			this.resistanceTextBox.Size = new System.Drawing.Size(85, 21);
+			this.resistanceTextBox.TabIndex = 4;
+			this.resistanceTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.resistanceTextBox_KeyPress);
+			this.resistanceTextBox.TextChanged += new System.EventHandler(this.resistanceTextBox_TextChanged);
 			// 
 			// button3
 			// 
-			this.button3.BackColor = System.Drawing.SystemColors.ControlDark;
-			this.button3.Enabled = false;
-			this.button3.ForeColor = System.Drawing.Color.White;
-			this.button3.Location = new System.Drawing.Point(218, 39);
-			this.button3.Name = "button3";
-			this.button3.Size = new System.Drawing.Size(20, 20);
-			this.button3.TabIndex = 5;
-			this.button3.Text = "+";
-			this.button3.Click += new System.EventHandler(this.addButton_Click);
+			this.addButton.BackColor = System.Drawing.SystemColors.ControlDark;
+			this.addButton.Enabled = false;
+			this.addButton.ForeColor = System.Drawing.Color.White;
+			this.addButton.Location = new System.Drawing.Point(218, 39);
+			this.addButton.Name = "button3";
+			this.addButton.Size = new System.Drawing.Size(20, 20);
+			this.addButton.TabIndex = 5;
+			this.addButton.Text = "+";
+			this.addButton.Click += new System.EventHandler(this.addButton_Click);
 			// 
 			// label3
 			// 
-			this.label3.Location = new System.Drawing.Point(4, 69);
-			this.label3.Name = "label3";
-			this.label3.Size = new System.Drawing.Size(117, 34);
-			this.label3.Text = "Общее сопротивление,Ом:";
-			this.label3.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.totalResistanceLabel.Location = new System.Drawing.Point(4, 69);
+			this.totalResistanceLabel.Name = "label3";
+			this.totalResistanceLabel.Size = new System.Drawing.Size(117, 34);
+			this.totalResistanceLabel.Text = "Общее сопротивление,Ом:";
+			this.totalResistanceLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
 			// 
 			// label4
 			// 
-			this.label4.Location = new System.Drawing.Point(127, 83);
-			this.label4.Name = "label4";
-			this.label4.Size = new System.Drawing.Size(110, 20);
-			this.label4.Text = "0";
+			this.totalResistanceValueLabel.Location = new System.Drawing.Point(127, 83);
+			this.totalResistanceValueLabel.Name = "label4";
+			this.totalResistanceValueLabel.Size = new System.Drawing.Size(110, 20);
+			this.totalResistanceValueLabel.Text = "0";
 			// 
 			// label5
 			// 
-			this.label5.Location = new System.Drawing.Point(4, 182);
-			this.label5.Name = "label5";
-			this.label5.Size = new System.Drawing.Size(192, 20);
-			this.label5.Text = "Введенные значения:";
+			this.valuesLabel.Location = new System.Drawing.Point(4, 182);
+			this.valuesLabel.Name = "label5";
+			this.valuesLabel.Size = new System.Drawing.Size(192, 20);
+			this.valuesLabel.Text = "Введенные значения:";
 			// 
 			// listBox1
 			// 
-			this.listBox1.Location = new System.Drawing.Point(5, 205);
-			this.listBox1.Name = "listBox1";
-			this.listBox1.Size = new System.Drawing.Size(230, 86);
-			this.listBox1.TabIndex = 9;
+			this.valuesListBox.Location = new System.Drawing.Point(5, 205);
+			this.valuesListBox.Name = "listBox1";
+			this.valuesListBox.Size = new System.Drawing.Size(230, 86);
+			this.valuesListBox.TabIndex = 9;
 			// 
 			// saveFileDialog1
 			// 
-			this.saveFileDialog1.FileName = "value";
-			this.saveFileDialog1.Filter = "Text files (*.txt)|*.txt";
+			this.saveFileDialog.FileName = "value";
+			this.saveFileDialog.Filter = "Text files (*.txt)|*.txt";
 			// 
 			// Form8
 			// 
@@ -669,19 +669,19 @@ namespace ElectricCalc
 			this.BackColor = System.Drawing.Color.White;
 			this.ClientSize = new System.Drawing.Size(240, 294);
 			this.ControlBox = false;
-			this.Controls.Add(this.listBox1);
-			this.Controls.Add(this.label5);
-			this.Controls.Add(this.label4);
-			this.Controls.Add(this.label3);
-			this.Controls.Add(this.button3);
-			this.Controls.Add(this.textBox1);
-			this.Controls.Add(this.button2);
-			this.Controls.Add(this.button1);
-			this.Controls.Add(this.label2);
-			this.Controls.Add(this.label1);
+			this.Controls.Add(this.valuesListBox);
+			this.Controls.Add(this.valuesLabel);
+			this.Controls.Add(this.totalResistanceValueLabel);
+			this.Controls.Add(this.totalResistanceLabel);
+			this.Controls.Add(this.addButton);
+			this.Controls.Add(this.resistanceTextBox);
+			this.Controls.Add(this.calculateButton);
+			this.Controls.Add(this.resetButton);
+			this.Controls.Add(this.resistanceLabel);
+			this.Controls.Add(this.titleLabel);
 			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
 			this.Location = new System.Drawing.Point(0, 0);
-			this.Menu = this.mainMenu1;
+			this.Menu = this.mainMenu;
 			this.MinimizeBox = false;
 			this.Name = "Form8";
 			this.Text = "ObbeRex PDA Electric 3.0";

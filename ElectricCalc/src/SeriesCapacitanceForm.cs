@@ -219,10 +219,10 @@ namespace ElectricCalc
 			// Clearing the result forces a new Calculate, so a shown total never leaves out a
 			// listed value.
 			this.resultLabel.Text = "";
-			String aVal = this.reportService.NormalizeNumber(this.capacitanceTextBox.Text);
-			this.values.Add(aVal);
+			String value = this.reportService.NormalizeNumber(this.capacitanceTextBox.Text);
+			this.values.Add(value);
 			this.valueCount += 1;
-			this.valuesListBox.Items.Add("Ёмкость " + this.valueCount + ": " + aVal + "");
+			this.valuesListBox.Items.Add("Ёмкость " + this.valueCount + ": " + value + "");
 			this.capacitanceTextBox.Text = "";
 		}
 
@@ -258,25 +258,25 @@ namespace ElectricCalc
 		/// </summary>
 		private void CapacitanceTextBox_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			Boolean fVal = false;
-			fVal = Regex.IsMatch(e.KeyChar.ToString(), "[0-9]");
+			Boolean allowed = false;
+			allowed = Regex.IsMatch(e.KeyChar.ToString(), "[0-9]");
 
 			if (e.KeyChar == 8)
 			{
-				fVal = true;
+				allowed = true;
 			}
 
 			NumberFormatInfo nfi = NumberFormatInfo.CurrentInfo;
 			char separator = Convert.ToChar(nfi.NumberDecimalSeparator);
 			if (e.KeyChar == separator)
 			{
-				fVal = true;
+				allowed = true;
 			}
-			if (!fVal)
+			if (!allowed)
 			{
 				e.Handled = true;
 			}
-			fVal = false;
+			allowed = false;
 		}
 
 		/// <summary>
@@ -301,16 +301,16 @@ namespace ElectricCalc
 
 		private void SaveMenuItem_Click(object sender, EventArgs e)
 		{
-			System.Windows.Forms.DialogResult dr = this.saveFileDialog.ShowDialog();
+			System.Windows.Forms.DialogResult result = this.saveFileDialog.ShowDialog();
 			// Cancelling the dialog writes nothing.
-			if (dr != System.Windows.Forms.DialogResult.OK)
+			if (result != System.Windows.Forms.DialogResult.OK)
 			{
 				return;
 			}
-			ArrayList av = new ArrayList();
-			av.Add("Расчет емкости при последовательном соединении");
-			av.Add("Общая емкость, Фарад:" + this.resultLabel.Text + "");
-			this.reportService.SaveReport(av, this.saveFileDialog.FileName);
+			ArrayList lines = new ArrayList();
+			lines.Add("Расчет емкости при последовательном соединении");
+			lines.Add("Общая емкость, Фарад:" + this.resultLabel.Text + "");
+			this.reportService.SaveReport(lines, this.saveFileDialog.FileName);
 		}
 
 	}

@@ -73,13 +73,13 @@ namespace ElectricCalc.Tests
         public void ParallelResistanceIsReciprocalOfReciprocalSum()
         {
             var screen = Open<ParallelResistanceForm>("parallelResistanceMenuItem");
-            Click(screen, "button3", "textBox1", "10");
-            Click(screen, "button2");
-            Assert.Equal("10", Text(screen, "label4"));
-            Click(screen, "button3", "textBox1", "10");
-            Click(screen, "button3", "textBox1", "10");
-            Click(screen, "button2");
-            Assert.Equal(10.0 / 3, Number(screen, "label4"), 10);
+            Click(screen, "addButton", "resistanceTextBox", "10");
+            Click(screen, "calculateButton");
+            Assert.Equal("10", Text(screen, "totalResistanceValueLabel"));
+            Click(screen, "addButton", "resistanceTextBox", "10");
+            Click(screen, "addButton", "resistanceTextBox", "10");
+            Click(screen, "calculateButton");
+            Assert.Equal(10.0 / 3, Number(screen, "totalResistanceValueLabel"), 10);
         }
 
         [Fact]
