@@ -11,56 +11,56 @@ namespace ElectricCalc
 	{
 		private System.ComponentModel.IContainer components;
 		//Главное меню
-		private MainMenu MainMenu1;
+		private MainMenu mainMenu;
 		//Кнопки
-		private Button Button1;
-		private Button Button2;
+		private Button resetButton;
+		private Button calculateButton;
 		//Надписи
-		private Label label1;
-		private Label label2;
-		private Label label3;
-		private Label label4;
+		private Label titleLabel;
+		private Label areaLabel;
+		private Label diameterLabel;
+		private Label resistanceLabel;
 		//Текстовые поля
-		private TextBox textBox1;
-		private TextBox textBox2;
-		private TextBox textBox3;
+		private TextBox areaTextBox;
+		private TextBox diameterTextBox;
+		private TextBox resistanceTextBox;
 
-		private System.Windows.Forms.MenuItem Item1;
-		private System.Windows.Forms.MenuItem Item3;
-		private System.Windows.Forms.MenuItem Exti;
-		private System.Windows.Forms.MenuItem razdelmain;
-		private System.Windows.Forms.MenuItem closavtor;
-		private System.Windows.Forms.MenuItem Item9;
-		private System.Windows.Forms.MenuItem Item19;
-		private MenuItem Item15;
-		private MenuItem Item23;
-		private MenuItem Item35;
-		private MenuItem Item29;
-		private MenuItem Item31;
-		private MenuItem Item27;
-		private MenuItem Item39;
-		private MenuItem Item45;
-		private MenuItem Item49;
-		private MenuItem Item51;
-		private MenuItem Item47;
-		private MenuItem Item55;
-		private MenuItem Item61;
-		private MenuItem Item65;
-		private MenuItem Item67;
-		private MenuItem Item63;
-		private MenuItem Item69;
-		private MenuItem Item77;
-		private MenuItem Item81;
-		private MenuItem Item71;
-		private MenuItem Item73;
-		private MenuItem Item76;
-		private MenuItem Item74;
-		private MenuItem Item80;
-		private MenuItem Item78;
-		private MenuItem Item82;
-		private MenuItem Item83;
-		private SaveFileDialog saveFileDialog1;
-		ReportService СоздатьМинМакс;
+		private System.Windows.Forms.MenuItem fileMenuItem;
+		private System.Windows.Forms.MenuItem saveMenuItem;
+		private System.Windows.Forms.MenuItem exitMenuItem;
+		private System.Windows.Forms.MenuItem fileSeparator1;
+		private System.Windows.Forms.MenuItem closeMenuItem;
+		private System.Windows.Forms.MenuItem fileSeparator2;
+		private System.Windows.Forms.MenuItem singlePhaseMenuItem;
+		private MenuItem ohmsLawMenuItem;
+		private MenuItem conductanceMenuItem;
+		private MenuItem efficiencyMenuItem;
+		private MenuItem heatMenuItem;
+		private MenuItem crossSectionMenuItem;
+		private MenuItem singlePhaseSeparator1;
+		private MenuItem seriesResistanceMenuItem;
+		private MenuItem parallelResistanceMenuItem;
+		private MenuItem singlePhaseSeparator2;
+		private MenuItem capacitanceMenuItem;
+		private MenuItem seriesCapacitanceMenuItem;
+		private MenuItem parallelCapacitanceMenuItem;
+		private MenuItem singlePhaseSeparator3;
+		private MenuItem inductionMenuItem;
+		private MenuItem singlePhaseSeparator4;
+		private MenuItem apparentPowerMenuItem;
+		private MenuItem activePowerMenuItem;
+		private MenuItem reactivePowerMenuItem;
+		private MenuItem threePhaseMenuItem;
+		private MenuItem threePhaseCrossSectionMenuItem;
+		private MenuItem threePhaseSeparator1;
+		private MenuItem starMenuItem;
+		private MenuItem deltaMenuItem;
+		private MenuItem threePhaseSeparator2;
+		private MenuItem threePhaseApparentMenuItem;
+		private MenuItem threePhaseActiveMenuItem;
+		private MenuItem threePhaseReactiveMenuItem;
+		private SaveFileDialog saveFileDialog;
+		ReportService reportService;
 		public CrossSectionForm()
 		{
 			//
@@ -68,7 +68,7 @@ namespace ElectricCalc
 			//
 			InitializeComponent();
 
-			СоздатьМинМакс = new ReportService();
+			reportService = new ReportService();
 		}
 
 		/// <summary>
@@ -90,336 +90,336 @@ namespace ElectricCalc
 		private void InitializeComponent()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CrossSectionForm));
-			this.MainMenu1 = new System.Windows.Forms.MainMenu();
-			this.Item1 = new System.Windows.Forms.MenuItem();
-			this.Exti = new System.Windows.Forms.MenuItem();
-			this.razdelmain = new System.Windows.Forms.MenuItem();
-			this.Item3 = new System.Windows.Forms.MenuItem();
-			this.Item9 = new System.Windows.Forms.MenuItem();
-			this.closavtor = new System.Windows.Forms.MenuItem();
-			this.Item19 = new System.Windows.Forms.MenuItem();
-			this.Item15 = new System.Windows.Forms.MenuItem();
-			this.Item23 = new System.Windows.Forms.MenuItem();
-			this.Item35 = new System.Windows.Forms.MenuItem();
-			this.Item29 = new System.Windows.Forms.MenuItem();
-			this.Item31 = new System.Windows.Forms.MenuItem();
-			this.Item27 = new System.Windows.Forms.MenuItem();
-			this.Item39 = new System.Windows.Forms.MenuItem();
-			this.Item45 = new System.Windows.Forms.MenuItem();
-			this.Item49 = new System.Windows.Forms.MenuItem();
-			this.Item51 = new System.Windows.Forms.MenuItem();
-			this.Item47 = new System.Windows.Forms.MenuItem();
-			this.Item55 = new System.Windows.Forms.MenuItem();
-			this.Item61 = new System.Windows.Forms.MenuItem();
-			this.Item65 = new System.Windows.Forms.MenuItem();
-			this.Item67 = new System.Windows.Forms.MenuItem();
-			this.Item63 = new System.Windows.Forms.MenuItem();
-			this.Item69 = new System.Windows.Forms.MenuItem();
-			this.Item77 = new System.Windows.Forms.MenuItem();
-			this.Item81 = new System.Windows.Forms.MenuItem();
-			this.Item71 = new System.Windows.Forms.MenuItem();
-			this.Item73 = new System.Windows.Forms.MenuItem();
-			this.Item76 = new System.Windows.Forms.MenuItem();
-			this.Item74 = new System.Windows.Forms.MenuItem();
-			this.Item80 = new System.Windows.Forms.MenuItem();
-			this.Item78 = new System.Windows.Forms.MenuItem();
-			this.Item82 = new System.Windows.Forms.MenuItem();
-			this.Item83 = new System.Windows.Forms.MenuItem();
-			this.label1 = new System.Windows.Forms.Label();
-			this.textBox1 = new System.Windows.Forms.TextBox();
-			this.textBox2 = new System.Windows.Forms.TextBox();
-			this.textBox3 = new System.Windows.Forms.TextBox();
-			this.label2 = new System.Windows.Forms.Label();
-			this.label3 = new System.Windows.Forms.Label();
-			this.label4 = new System.Windows.Forms.Label();
-			this.Button1 = new System.Windows.Forms.Button();
-			this.Button2 = new System.Windows.Forms.Button();
-			this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
+			this.mainMenu = new System.Windows.Forms.MainMenu();
+			this.fileMenuItem = new System.Windows.Forms.MenuItem();
+			this.exitMenuItem = new System.Windows.Forms.MenuItem();
+			this.fileSeparator1 = new System.Windows.Forms.MenuItem();
+			this.saveMenuItem = new System.Windows.Forms.MenuItem();
+			this.fileSeparator2 = new System.Windows.Forms.MenuItem();
+			this.closeMenuItem = new System.Windows.Forms.MenuItem();
+			this.singlePhaseMenuItem = new System.Windows.Forms.MenuItem();
+			this.ohmsLawMenuItem = new System.Windows.Forms.MenuItem();
+			this.conductanceMenuItem = new System.Windows.Forms.MenuItem();
+			this.efficiencyMenuItem = new System.Windows.Forms.MenuItem();
+			this.heatMenuItem = new System.Windows.Forms.MenuItem();
+			this.crossSectionMenuItem = new System.Windows.Forms.MenuItem();
+			this.singlePhaseSeparator1 = new System.Windows.Forms.MenuItem();
+			this.seriesResistanceMenuItem = new System.Windows.Forms.MenuItem();
+			this.parallelResistanceMenuItem = new System.Windows.Forms.MenuItem();
+			this.singlePhaseSeparator2 = new System.Windows.Forms.MenuItem();
+			this.capacitanceMenuItem = new System.Windows.Forms.MenuItem();
+			this.seriesCapacitanceMenuItem = new System.Windows.Forms.MenuItem();
+			this.parallelCapacitanceMenuItem = new System.Windows.Forms.MenuItem();
+			this.singlePhaseSeparator3 = new System.Windows.Forms.MenuItem();
+			this.inductionMenuItem = new System.Windows.Forms.MenuItem();
+			this.singlePhaseSeparator4 = new System.Windows.Forms.MenuItem();
+			this.apparentPowerMenuItem = new System.Windows.Forms.MenuItem();
+			this.activePowerMenuItem = new System.Windows.Forms.MenuItem();
+			this.reactivePowerMenuItem = new System.Windows.Forms.MenuItem();
+			this.threePhaseMenuItem = new System.Windows.Forms.MenuItem();
+			this.threePhaseCrossSectionMenuItem = new System.Windows.Forms.MenuItem();
+			this.threePhaseSeparator1 = new System.Windows.Forms.MenuItem();
+			this.starMenuItem = new System.Windows.Forms.MenuItem();
+			this.deltaMenuItem = new System.Windows.Forms.MenuItem();
+			this.threePhaseSeparator2 = new System.Windows.Forms.MenuItem();
+			this.threePhaseApparentMenuItem = new System.Windows.Forms.MenuItem();
+			this.threePhaseActiveMenuItem = new System.Windows.Forms.MenuItem();
+			this.threePhaseReactiveMenuItem = new System.Windows.Forms.MenuItem();
+			this.titleLabel = new System.Windows.Forms.Label();
+			this.areaTextBox = new System.Windows.Forms.TextBox();
+			this.diameterTextBox = new System.Windows.Forms.TextBox();
+			this.resistanceTextBox = new System.Windows.Forms.TextBox();
+			this.areaLabel = new System.Windows.Forms.Label();
+			this.diameterLabel = new System.Windows.Forms.Label();
+			this.resistanceLabel = new System.Windows.Forms.Label();
+			this.resetButton = new System.Windows.Forms.Button();
+			this.calculateButton = new System.Windows.Forms.Button();
+			this.saveFileDialog = new System.Windows.Forms.SaveFileDialog();
 			this.SuspendLayout();
 			// 
-			// MainMenu1
+			// mainMenu
 			// 
-			this.MainMenu1.MenuItems.Add(this.Item1);
-			this.MainMenu1.MenuItems.Add(this.Item19);
-			this.MainMenu1.MenuItems.Add(this.Item81);
+			this.mainMenu.MenuItems.Add(this.fileMenuItem);
+			this.mainMenu.MenuItems.Add(this.singlePhaseMenuItem);
+			this.mainMenu.MenuItems.Add(this.threePhaseMenuItem);
 			// 
-			// Item1
+			// fileMenuItem
 			// 
-			this.Item1.MenuItems.Add(this.Exti);
-			this.Item1.MenuItems.Add(this.razdelmain);
-			this.Item1.MenuItems.Add(this.Item3);
-			this.Item1.MenuItems.Add(this.Item9);
-			this.Item1.MenuItems.Add(this.closavtor);
-			this.Item1.Text = "Файл";
+			this.fileMenuItem.MenuItems.Add(this.exitMenuItem);
+			this.fileMenuItem.MenuItems.Add(this.fileSeparator1);
+			this.fileMenuItem.MenuItems.Add(this.saveMenuItem);
+			this.fileMenuItem.MenuItems.Add(this.fileSeparator2);
+			this.fileMenuItem.MenuItems.Add(this.closeMenuItem);
+			this.fileMenuItem.Text = "Файл";
 			// 
-			// Exti
+			// exitMenuItem
 			// 
-			this.Exti.Text = "Выход";
-			this.Exti.Click += new System.EventHandler(this.Exti_Click);
+			this.exitMenuItem.Text = "Выход";
+			this.exitMenuItem.Click += new System.EventHandler(this.ExitMenuItem_Click);
 			// 
-			// razdelmain
+			// fileSeparator1
 			// 
-			this.razdelmain.Text = "-";
+			this.fileSeparator1.Text = "-";
 			// 
-			// Item3
+			// saveMenuItem
 			// 
-			this.Item3.Text = "Сохранить значения в файл";
-			this.Item3.Click += new System.EventHandler(this.Item3_Click);
+			this.saveMenuItem.Text = "Сохранить значения в файл";
+			this.saveMenuItem.Click += new System.EventHandler(this.SaveMenuItem_Click);
 			// 
-			// Item9
+			// fileSeparator2
 			// 
-			this.Item9.Text = "-";
+			this.fileSeparator2.Text = "-";
 			// 
-			// closavtor
+			// closeMenuItem
 			// 
-			this.closavtor.Text = "Закрыть расчет";
-			this.closavtor.Click += new System.EventHandler(this.closavtor_Click);
+			this.closeMenuItem.Text = "Закрыть расчет";
+			this.closeMenuItem.Click += new System.EventHandler(this.CloseMenuItem_Click);
 			// 
-			// Item19
+			// singlePhaseMenuItem
 			// 
-			this.Item19.MenuItems.Add(this.Item15);
-			this.Item19.MenuItems.Add(this.Item23);
-			this.Item19.MenuItems.Add(this.Item35);
-			this.Item19.MenuItems.Add(this.Item29);
-			this.Item19.MenuItems.Add(this.Item31);
-			this.Item19.MenuItems.Add(this.Item27);
-			this.Item19.MenuItems.Add(this.Item39);
-			this.Item19.MenuItems.Add(this.Item45);
-			this.Item19.MenuItems.Add(this.Item49);
-			this.Item19.MenuItems.Add(this.Item51);
-			this.Item19.MenuItems.Add(this.Item47);
-			this.Item19.MenuItems.Add(this.Item55);
-			this.Item19.MenuItems.Add(this.Item61);
-			this.Item19.MenuItems.Add(this.Item65);
-			this.Item19.MenuItems.Add(this.Item67);
-			this.Item19.MenuItems.Add(this.Item63);
-			this.Item19.MenuItems.Add(this.Item69);
-			this.Item19.MenuItems.Add(this.Item77);
-			this.Item19.Text = "1 Фаза";
+			this.singlePhaseMenuItem.MenuItems.Add(this.ohmsLawMenuItem);
+			this.singlePhaseMenuItem.MenuItems.Add(this.conductanceMenuItem);
+			this.singlePhaseMenuItem.MenuItems.Add(this.efficiencyMenuItem);
+			this.singlePhaseMenuItem.MenuItems.Add(this.heatMenuItem);
+			this.singlePhaseMenuItem.MenuItems.Add(this.crossSectionMenuItem);
+			this.singlePhaseMenuItem.MenuItems.Add(this.singlePhaseSeparator1);
+			this.singlePhaseMenuItem.MenuItems.Add(this.seriesResistanceMenuItem);
+			this.singlePhaseMenuItem.MenuItems.Add(this.parallelResistanceMenuItem);
+			this.singlePhaseMenuItem.MenuItems.Add(this.singlePhaseSeparator2);
+			this.singlePhaseMenuItem.MenuItems.Add(this.capacitanceMenuItem);
+			this.singlePhaseMenuItem.MenuItems.Add(this.seriesCapacitanceMenuItem);
+			this.singlePhaseMenuItem.MenuItems.Add(this.parallelCapacitanceMenuItem);
+			this.singlePhaseMenuItem.MenuItems.Add(this.singlePhaseSeparator3);
+			this.singlePhaseMenuItem.MenuItems.Add(this.inductionMenuItem);
+			this.singlePhaseMenuItem.MenuItems.Add(this.singlePhaseSeparator4);
+			this.singlePhaseMenuItem.MenuItems.Add(this.apparentPowerMenuItem);
+			this.singlePhaseMenuItem.MenuItems.Add(this.activePowerMenuItem);
+			this.singlePhaseMenuItem.MenuItems.Add(this.reactivePowerMenuItem);
+			this.singlePhaseMenuItem.Text = "1 Фаза";
 			// 
-			// Item15
+			// ohmsLawMenuItem
 			// 
-			this.Item15.Text = "Расчет напряжения, силы тока, сопротивления и мощности";
-			this.Item15.Click += new System.EventHandler(this.Item15_Click);
+			this.ohmsLawMenuItem.Text = "Расчет напряжения, силы тока, сопротивления и мощности";
+			this.ohmsLawMenuItem.Click += new System.EventHandler(this.OhmsLawMenuItem_Click);
 			// 
-			// Item23
+			// conductanceMenuItem
 			// 
-			this.Item23.Text = "Расчет проводимости и сопротивления";
-			this.Item23.Click += new System.EventHandler(this.Item23_Click);
+			this.conductanceMenuItem.Text = "Расчет проводимости и сопротивления";
+			this.conductanceMenuItem.Click += new System.EventHandler(this.ConductanceMenuItem_Click);
 			// 
-			// Item35
+			// efficiencyMenuItem
 			// 
-			this.Item35.Text = "Расчет  КПД, полезной и затраченной мощности";
-			this.Item35.Click += new System.EventHandler(this.Item35_Click);
+			this.efficiencyMenuItem.Text = "Расчет  КПД, полезной и затраченной мощности";
+			this.efficiencyMenuItem.Click += new System.EventHandler(this.EfficiencyMenuItem_Click);
 			// 
-			// Item29
+			// heatMenuItem
 			// 
-			this.Item29.Text = "Расчет количества тепла выделенного в проводнике, силы тока, сопротивления и времени, за которое выделяется тепло";
-			this.Item29.Click += new System.EventHandler(this.Item29_Click);
+			this.heatMenuItem.Text = "Расчет количества тепла выделенного в проводнике, силы тока, сопротивления и времени, за которое выделяется тепло";
+			this.heatMenuItem.Click += new System.EventHandler(this.HeatMenuItem_Click);
 			// 
-			// Item31
+			// crossSectionMenuItem
 			// 
-			this.Item31.Checked = true;
-			this.Item31.Text = "Расчет сечения";
-			this.Item31.Click += new System.EventHandler(this.Item31_Click);
+			this.crossSectionMenuItem.Checked = true;
+			this.crossSectionMenuItem.Text = "Расчет сечения";
+			this.crossSectionMenuItem.Click += new System.EventHandler(this.CrossSectionMenuItem_Click);
 			// 
-			// Item27
+			// singlePhaseSeparator1
 			// 
-			this.Item27.Text = "-";
+			this.singlePhaseSeparator1.Text = "-";
 			// 
-			// Item39
+			// seriesResistanceMenuItem
 			// 
-			this.Item39.Text = "Расчет сопротивления при последовательном соединении";
-			this.Item39.Click += new System.EventHandler(this.Item39_Click);
+			this.seriesResistanceMenuItem.Text = "Расчет сопротивления при последовательном соединении";
+			this.seriesResistanceMenuItem.Click += new System.EventHandler(this.SeriesResistanceMenuItem_Click);
 			// 
-			// Item45
+			// parallelResistanceMenuItem
 			// 
-			this.Item45.Text = "Расчет сопротивления при параллельном соединении";
-			this.Item45.Click += new System.EventHandler(this.Item45_Click);
+			this.parallelResistanceMenuItem.Text = "Расчет сопротивления при параллельном соединении";
+			this.parallelResistanceMenuItem.Click += new System.EventHandler(this.ParallelResistanceMenuItem_Click);
 			// 
-			// Item49
+			// singlePhaseSeparator2
 			// 
-			this.Item49.Text = "-";
+			this.singlePhaseSeparator2.Text = "-";
 			// 
-			// Item51
+			// capacitanceMenuItem
 			// 
-			this.Item51.Text = "Расчет электрической емкости цепи";
-			this.Item51.Click += new System.EventHandler(this.Item51_Click);
+			this.capacitanceMenuItem.Text = "Расчет электрической емкости цепи";
+			this.capacitanceMenuItem.Click += new System.EventHandler(this.CapacitanceMenuItem_Click);
 			// 
-			// Item47
+			// seriesCapacitanceMenuItem
 			// 
-			this.Item47.Text = "Расчет емкости при последовательном соединении";
-			this.Item47.Click += new System.EventHandler(this.Item47_Click);
+			this.seriesCapacitanceMenuItem.Text = "Расчет емкости при последовательном соединении";
+			this.seriesCapacitanceMenuItem.Click += new System.EventHandler(this.SeriesCapacitanceMenuItem_Click);
 			// 
-			// Item55
+			// parallelCapacitanceMenuItem
 			// 
-			this.Item55.Text = "Расчет емкости при параллельном соединении";
-			this.Item55.Click += new System.EventHandler(this.Item55_Click);
+			this.parallelCapacitanceMenuItem.Text = "Расчет емкости при параллельном соединении";
+			this.parallelCapacitanceMenuItem.Click += new System.EventHandler(this.ParallelCapacitanceMenuItem_Click);
 			// 
-			// Item61
+			// singlePhaseSeparator3
 			// 
-			this.Item61.Text = "-";
+			this.singlePhaseSeparator3.Text = "-";
 			// 
-			// Item65
+			// inductionMenuItem
 			// 
-			this.Item65.Text = "Расчет Э.Д.С. наведенной в катушке (Закон электромагнитной индукции)";
-			this.Item65.Click += new System.EventHandler(this.Item65_Click);
+			this.inductionMenuItem.Text = "Расчет Э.Д.С. наведенной в катушке (Закон электромагнитной индукции)";
+			this.inductionMenuItem.Click += new System.EventHandler(this.InductionMenuItem_Click);
 			// 
-			// Item67
+			// singlePhaseSeparator4
 			// 
-			this.Item67.Text = "-";
+			this.singlePhaseSeparator4.Text = "-";
 			// 
-			// Item63
+			// apparentPowerMenuItem
 			// 
-			this.Item63.Text = "Расчет полной мощности однофазного переменного тока";
-			this.Item63.Click += new System.EventHandler(this.Item63_Click);
+			this.apparentPowerMenuItem.Text = "Расчет полной мощности однофазного переменного тока";
+			this.apparentPowerMenuItem.Click += new System.EventHandler(this.ApparentPowerMenuItem_Click);
 			// 
-			// Item69
+			// activePowerMenuItem
 			// 
-			this.Item69.Text = "Расчет активной мощности однофазного переменного тока";
-			this.Item69.Click += new System.EventHandler(this.Item69_Click);
+			this.activePowerMenuItem.Text = "Расчет активной мощности однофазного переменного тока";
+			this.activePowerMenuItem.Click += new System.EventHandler(this.ActivePowerMenuItem_Click);
 			// 
-			// Item77
+			// reactivePowerMenuItem
 			// 
-			this.Item77.Text = "Расчет реактивной мощности однофазного переменного тока";
-			this.Item77.Click += new System.EventHandler(this.Item77_Click);
+			this.reactivePowerMenuItem.Text = "Расчет реактивной мощности однофазного переменного тока";
+			this.reactivePowerMenuItem.Click += new System.EventHandler(this.ReactivePowerMenuItem_Click);
 			// 
-			// Item81
+			// threePhaseMenuItem
 			// 
-			this.Item81.MenuItems.Add(this.Item71);
-			this.Item81.MenuItems.Add(this.Item73);
-			this.Item81.MenuItems.Add(this.Item76);
-			this.Item81.MenuItems.Add(this.Item74);
-			this.Item81.MenuItems.Add(this.Item80);
-			this.Item81.MenuItems.Add(this.Item78);
-			this.Item81.MenuItems.Add(this.Item82);
-			this.Item81.MenuItems.Add(this.Item83);
-			this.Item81.Text = "3 Фазы";
+			this.threePhaseMenuItem.MenuItems.Add(this.threePhaseCrossSectionMenuItem);
+			this.threePhaseMenuItem.MenuItems.Add(this.threePhaseSeparator1);
+			this.threePhaseMenuItem.MenuItems.Add(this.starMenuItem);
+			this.threePhaseMenuItem.MenuItems.Add(this.deltaMenuItem);
+			this.threePhaseMenuItem.MenuItems.Add(this.threePhaseSeparator2);
+			this.threePhaseMenuItem.MenuItems.Add(this.threePhaseApparentMenuItem);
+			this.threePhaseMenuItem.MenuItems.Add(this.threePhaseActiveMenuItem);
+			this.threePhaseMenuItem.MenuItems.Add(this.threePhaseReactiveMenuItem);
+			this.threePhaseMenuItem.Text = "3 Фазы";
 			// 
-			// Item71
+			// threePhaseCrossSectionMenuItem
 			// 
-			this.Item71.Checked = true;
-			this.Item71.Text = "Расчет сечения";
-			this.Item71.Click += new System.EventHandler(this.Item71_Click);
+			this.threePhaseCrossSectionMenuItem.Checked = true;
+			this.threePhaseCrossSectionMenuItem.Text = "Расчет сечения";
+			this.threePhaseCrossSectionMenuItem.Click += new System.EventHandler(this.ThreePhaseCrossSectionMenuItem_Click);
 			// 
-			// Item73
+			// threePhaseSeparator1
 			// 
-			this.Item73.Text = "-";
+			this.threePhaseSeparator1.Text = "-";
 			// 
-			// Item76
+			// starMenuItem
 			// 
-			this.Item76.Text = "Соотношение между токами и напряжениями в трехфазной системе при соединении звездой";
-			this.Item76.Click += new System.EventHandler(this.Item76_Click);
+			this.starMenuItem.Text = "Соотношение между токами и напряжениями в трехфазной системе при соединении звездой";
+			this.starMenuItem.Click += new System.EventHandler(this.StarMenuItem_Click);
 			// 
-			// Item74
+			// deltaMenuItem
 			// 
-			this.Item74.Text = "Соотношение между токами и напряжениями в трехфазной системе при соединении треугольником";
-			this.Item74.Click += new System.EventHandler(this.Item74_Click);
+			this.deltaMenuItem.Text = "Соотношение между токами и напряжениями в трехфазной системе при соединении треугольником";
+			this.deltaMenuItem.Click += new System.EventHandler(this.DeltaMenuItem_Click);
 			// 
-			// Item80
+			// threePhaseSeparator2
 			// 
-			this.Item80.Text = "-";
+			this.threePhaseSeparator2.Text = "-";
 			// 
-			// Item78
+			// threePhaseApparentMenuItem
 			// 
-			this.Item78.Text = "Расчет полной мощности трехфазного переменного тока";
-			this.Item78.Click += new System.EventHandler(this.Item78_Click);
+			this.threePhaseApparentMenuItem.Text = "Расчет полной мощности трехфазного переменного тока";
+			this.threePhaseApparentMenuItem.Click += new System.EventHandler(this.ThreePhaseApparentMenuItem_Click);
 			// 
-			// Item82
+			// threePhaseActiveMenuItem
 			// 
-			this.Item82.Text = "Расчет активной мощности трехфазного переменного тока";
-			this.Item82.Click += new System.EventHandler(this.Item82_Click);
+			this.threePhaseActiveMenuItem.Text = "Расчет активной мощности трехфазного переменного тока";
+			this.threePhaseActiveMenuItem.Click += new System.EventHandler(this.ThreePhaseActiveMenuItem_Click);
 			// 
-			// Item83
+			// threePhaseReactiveMenuItem
 			// 
-			this.Item83.Text = "Расчет реактивной мощности трехфазного переменного тока";
-			this.Item83.Click += new System.EventHandler(this.Item83_Click);
+			this.threePhaseReactiveMenuItem.Text = "Расчет реактивной мощности трехфазного переменного тока";
+			this.threePhaseReactiveMenuItem.Click += new System.EventHandler(this.ThreePhaseReactiveMenuItem_Click);
 			// 
-			// label1
+			// titleLabel
 			// 
-			this.label1.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
-			this.label1.Location = new System.Drawing.Point(0, 0);
-			this.label1.Name = "label1";
-			this.label1.Size = new System.Drawing.Size(240, 36);
-			this.label1.Text = "Расчет сечения";
-			this.label1.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+			this.titleLabel.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+			this.titleLabel.Location = new System.Drawing.Point(0, 0);
+			this.titleLabel.Name = "label1";
+			this.titleLabel.Size = new System.Drawing.Size(240, 36);
+			this.titleLabel.Text = "Расчет сечения";
+			this.titleLabel.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 			// 
-			// textBox1
+			// areaTextBox
 			// 
-			this.textBox1.Location = new System.Drawing.Point(143, 38);
-			this.textBox1.Name = "textBox1";
-			this.textBox1.Size = new System.Drawing.Size(90, 21);
-			this.textBox1.TabIndex = 1;
-			this.textBox1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox1_KeyPress);
+			this.areaTextBox.Location = new System.Drawing.Point(143, 38);
+			this.areaTextBox.Name = "textBox1";
+			this.areaTextBox.Size = new System.Drawing.Size(90, 21);
+			this.areaTextBox.TabIndex = 1;
+			this.areaTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.AreaTextBox_KeyPress);
 			// 
-			// textBox2
+			// diameterTextBox
 			// 
-			this.textBox2.Location = new System.Drawing.Point(143, 73);
-			this.textBox2.Name = "textBox2";
-			this.textBox2.Size = new System.Drawing.Size(90, 21);
-			this.textBox2.TabIndex = 2;
-			this.textBox2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox2_KeyPress);
+			this.diameterTextBox.Location = new System.Drawing.Point(143, 73);
+			this.diameterTextBox.Name = "textBox2";
+			this.diameterTextBox.Size = new System.Drawing.Size(90, 21);
+			this.diameterTextBox.TabIndex = 2;
+			this.diameterTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.DiameterTextBox_KeyPress);
 			// 
-			// textBox3
+			// resistanceTextBox
 			// 
-			this.textBox3.Location = new System.Drawing.Point(143, 110);
-			this.textBox3.Name = "textBox3";
-			this.textBox3.Size = new System.Drawing.Size(90, 21);
-			this.textBox3.TabIndex = 3;
-			this.textBox3.Text = "textBox3";
-			this.textBox3.Visible = false;
-			this.textBox3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox3_KeyPress);
+			this.resistanceTextBox.Location = new System.Drawing.Point(143, 110);
+			this.resistanceTextBox.Name = "textBox3";
+			this.resistanceTextBox.Size = new System.Drawing.Size(90, 21);
+			this.resistanceTextBox.TabIndex = 3;
+			this.resistanceTextBox.Text = "textBox3";
+			this.resistanceTextBox.Visible = false;
+			this.resistanceTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ResistanceTextBox_KeyPress);
 			// 
-			// label2
+			// areaLabel
 			// 
-			this.label2.Location = new System.Drawing.Point(7, 38);
-			this.label2.Name = "label2";
-			this.label2.Size = new System.Drawing.Size(130, 21);
-			this.label2.Text = "Площадь ,мм²:";
-			this.label2.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.areaLabel.Location = new System.Drawing.Point(7, 38);
+			this.areaLabel.Name = "label2";
+			this.areaLabel.Size = new System.Drawing.Size(130, 21);
+			this.areaLabel.Text = "Площадь ,мм²:";
+			this.areaLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
 			// 
-			// label3
+			// diameterLabel
 			// 
-			this.label3.Location = new System.Drawing.Point(19, 74);
-			this.label3.Name = "label3";
-			this.label3.Size = new System.Drawing.Size(118, 20);
-			this.label3.Text = "Диаметр ,мм²:";
-			this.label3.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.diameterLabel.Location = new System.Drawing.Point(19, 74);
+			this.diameterLabel.Name = "label3";
+			this.diameterLabel.Size = new System.Drawing.Size(118, 20);
+			this.diameterLabel.Text = "Диаметр ,мм²:";
+			this.diameterLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
 			// 
-			// label4
+			// resistanceLabel
 			// 
-			this.label4.Location = new System.Drawing.Point(113, 111);
-			this.label4.Name = "label4";
-			this.label4.Size = new System.Drawing.Size(24, 20);
-			this.label4.Text = "R";
-			this.label4.Visible = false;
+			this.resistanceLabel.Location = new System.Drawing.Point(113, 111);
+			this.resistanceLabel.Name = "label4";
+			this.resistanceLabel.Size = new System.Drawing.Size(24, 20);
+			this.resistanceLabel.Text = "R";
+			this.resistanceLabel.Visible = false;
 			// 
-			// Button1
+			// resetButton
 			// 
-			this.Button1.BackColor = System.Drawing.SystemColors.ControlDark;
-			this.Button1.ForeColor = System.Drawing.Color.White;
-			this.Button1.Location = new System.Drawing.Point(13, 182);
-			this.Button1.Name = "button1";
-			this.Button1.Size = new System.Drawing.Size(100, 20);
-			this.Button1.TabIndex = 7;
-			this.Button1.Text = "Сброс";
-			this.Button1.Click += new System.EventHandler(this.Button1_Click);
+			this.resetButton.BackColor = System.Drawing.SystemColors.ControlDark;
+			this.resetButton.ForeColor = System.Drawing.Color.White;
+			this.resetButton.Location = new System.Drawing.Point(13, 182);
+			this.resetButton.Name = "button1";
+			this.resetButton.Size = new System.Drawing.Size(100, 20);
+			this.resetButton.TabIndex = 7;
+			this.resetButton.Text = "Сброс";
+			this.resetButton.Click += new System.EventHandler(this.ResetButton_Click);
 			// 
-			// Button2
+			// calculateButton
 			// 
-			this.Button2.BackColor = System.Drawing.SystemColors.ControlDark;
-			this.Button2.ForeColor = System.Drawing.Color.White;
-			this.Button2.Location = new System.Drawing.Point(127, 182);
-			this.Button2.Name = "button2";
-			this.Button2.Size = new System.Drawing.Size(100, 20);
-			this.Button2.TabIndex = 8;
-			this.Button2.Text = "Расчет";
-			this.Button2.Click += new System.EventHandler(this.Button2_Click);
+			this.calculateButton.BackColor = System.Drawing.SystemColors.ControlDark;
+			this.calculateButton.ForeColor = System.Drawing.Color.White;
+			this.calculateButton.Location = new System.Drawing.Point(127, 182);
+			this.calculateButton.Name = "button2";
+			this.calculateButton.Size = new System.Drawing.Size(100, 20);
+			this.calculateButton.TabIndex = 8;
+			this.calculateButton.Text = "Расчет";
+			this.calculateButton.Click += new System.EventHandler(this.CalculateButton_Click);
 			// 
-			// saveFileDialog1
+			// saveFileDialog
 			// 
-			this.saveFileDialog1.FileName = "value";
-			this.saveFileDialog1.Filter = "Text files (*.txt)|*.txt";
+			this.saveFileDialog.FileName = "value";
+			this.saveFileDialog.Filter = "Text files (*.txt)|*.txt";
 			// 
 			// CrossSectionForm
 			// 
@@ -429,18 +429,18 @@ namespace ElectricCalc
 			this.BackColor = System.Drawing.Color.White;
 			this.ClientSize = new System.Drawing.Size(240, 294);
 			this.ControlBox = false;
-			this.Controls.Add(this.Button2);
-			this.Controls.Add(this.Button1);
-			this.Controls.Add(this.label4);
-			this.Controls.Add(this.label3);
-			this.Controls.Add(this.label2);
-			this.Controls.Add(this.textBox3);
-			this.Controls.Add(this.textBox2);
-			this.Controls.Add(this.textBox1);
-			this.Controls.Add(this.label1);
+			this.Controls.Add(this.calculateButton);
+			this.Controls.Add(this.resetButton);
+			this.Controls.Add(this.resistanceLabel);
+			this.Controls.Add(this.diameterLabel);
+			this.Controls.Add(this.areaLabel);
+			this.Controls.Add(this.resistanceTextBox);
+			this.Controls.Add(this.diameterTextBox);
+			this.Controls.Add(this.areaTextBox);
+			this.Controls.Add(this.titleLabel);
 			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
 			this.Location = new System.Drawing.Point(0, 0);
-			this.Menu = this.MainMenu1;
+			this.Menu = this.mainMenu;
 			this.MinimizeBox = false;
 			this.Name = "Form9";
 			this.Text = "ObbeRex PDA Electric 3.0";
@@ -451,13 +451,13 @@ namespace ElectricCalc
 		#endregion
 
 		//Функция вычисления по кнопке "Расчитать:" 
-		private void Button2_Click(object sender, System.EventArgs e)
+		private void CalculateButton_Click(object sender, System.EventArgs e)
 		{
-			FormulaCalculator r = new FormulaCalculator();
-			bool p = false;
+			FormulaCalculator calculator = new FormulaCalculator();
+			bool notEnough = false;
 			// Exactly one of the two fields must be empty: the empty one is the value to compute.
 			// When both are filled the method warns and stops before any parsing.
-			if(textBox1.Text != "" && textBox2.Text != "")
+			if(areaTextBox.Text != "" && diameterTextBox.Text != "")
 			{
 				MessageBox.Show("Оставьте пустое значение напротив той величины, которую требуется рассчитать","Внимание",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Asterisk,System.Windows.Forms.MessageBoxDefaultButton.Button1);
 				return;
@@ -465,113 +465,113 @@ namespace ElectricCalc
 			try
 			{
 				// A filled diameter with an empty area computes the area. The result goes into
-				// textBox1, which is then shown white on red to mark it as the computed value.
-				if (textBox1.Text=="" && textBox2.Text != "")
+				// areaTextBox, which is then shown white on red to mark it as the computed value.
+				if (areaTextBox.Text=="" && diameterTextBox.Text != "")
 				{
 					// The input is normalized first and written back into the field, so the field
 					// shows the same string the calculation used.
-					string s = СоздатьМинМакс.NormalizeNumber(textBox2.Text);
-					textBox2.Text = s;
-					textBox1.Text = r.CircleAreaFromDiameter(s);
-						textBox1.BackColor = Color.Red;
-					textBox2.BackColor = Color.White;
-					textBox1.ForeColor = Color.White;
-					textBox2.ForeColor = Color.Black;
+					string diameter = reportService.NormalizeNumber(diameterTextBox.Text);
+					diameterTextBox.Text = diameter;
+					areaTextBox.Text = calculator.CircleAreaFromDiameter(diameter);
+						areaTextBox.BackColor = Color.Red;
+					diameterTextBox.BackColor = Color.White;
+					areaTextBox.ForeColor = Color.White;
+					diameterTextBox.ForeColor = Color.Black;
 				}
-				else if (textBox1.Text != "" && textBox2.Text == "")
+				else if (areaTextBox.Text != "" && diameterTextBox.Text == "")
 				{
 					// A filled area with an empty diameter computes the diameter. The hidden
-					// textBox3 is also coloured here, though it never receives a value.
-					string s = СоздатьМинМакс.NormalizeNumber(textBox1.Text);
-					textBox1.Text = s;
-					textBox2.Text=r.DiameterFromArea(s);
-					textBox1.BackColor = Color.White;
-					textBox2.BackColor = Color.Red;
-					textBox3.BackColor = Color.Red;
-					textBox1.ForeColor = Color.Black;
-						textBox2.ForeColor = Color.White;
-					textBox3.ForeColor = Color.White;
+					// resistanceTextBox is also coloured here, though it never receives a value.
+					string area = reportService.NormalizeNumber(areaTextBox.Text);
+					areaTextBox.Text = area;
+					diameterTextBox.Text=calculator.DiameterFromArea(area);
+					areaTextBox.BackColor = Color.White;
+					diameterTextBox.BackColor = Color.Red;
+					resistanceTextBox.BackColor = Color.Red;
+					areaTextBox.ForeColor = Color.Black;
+						diameterTextBox.ForeColor = Color.White;
+					resistanceTextBox.ForeColor = Color.White;
 				}
 				else
 				{
 					// Reached only when both fields are empty. The warning is shown after the try
 					// block, so a parse failure and missing input give different messages.
-					p = true;
+					notEnough = true;
 				}
 			}
 			catch
 			{
-				MessageBox.Show("Ошибка при вводе данных","Ошибка",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Asterisk,System.Windows.Forms.MessageBoxDefaultButton.Button1);;
+				MessageBox.Show("Ошибка при вводе данных","Ошибка",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Asterisk,System.Windows.Forms.MessageBoxDefaultButton.Button1);
 			}
-			if(p == true)
+			if(notEnough == true)
 			{
-				System.Windows.Forms.MessageBox.Show("Недостаточно величин для расчета.","Внимание",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Asterisk,System.Windows.Forms.MessageBoxDefaultButton.Button1);;
+				System.Windows.Forms.MessageBox.Show("Недостаточно величин для расчета.","Внимание",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Asterisk,System.Windows.Forms.MessageBoxDefaultButton.Button1);
 			}
-			p = false;
+			notEnough = false;
 		}
 
 		// Закрывает подменю 
-		private void closavtor_Click(object sender, System.EventArgs e)
+		private void CloseMenuItem_Click(object sender, System.EventArgs e)
 		{
 			this.Close();
 		}
 
 		// Функция проверки вводимых данных в текстовое поле
-		private void textBox1_KeyPress(object sender, KeyPressEventArgs e)
+		private void AreaTextBox_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			bool keypress=false;
+			bool allowed=false;
 			// Only single digits, backspace (code 8) and the current culture's decimal separator
 			// get through. Every other key is swallowed by setting Handled.
-			keypress=Regex.IsMatch(e.KeyChar.ToString(),"[0-9]");
+			allowed=Regex.IsMatch(e.KeyChar.ToString(),"[0-9]");
 			if(e.KeyChar==8)
-				keypress=true;
+				allowed=true;
 			NumberFormatInfo numberformatinfo = NumberFormatInfo.CurrentInfo;
 			// Convert.ToChar throws when the separator string is not exactly one character long.
 			// The three KeyPress handlers are identical and must be kept in step.
-			char decima=Convert.ToChar(numberformatinfo.NumberDecimalSeparator);
-			if(e.KeyChar==decima)
-				keypress= true;
-			if(!keypress)
+			char separator=Convert.ToChar(numberformatinfo.NumberDecimalSeparator);
+			if(e.KeyChar==separator)
+				allowed= true;
+			if(!allowed)
 				e.Handled=true; 
-			keypress = false;
+			allowed = false;
 		}
 
 		// Функция проверки вводимых данных в текстовое поле
-		private void textBox2_KeyPress(object sender, KeyPressEventArgs e)
+		private void DiameterTextBox_KeyPress(object sender, KeyPressEventArgs e)
 		{
 
-			bool keypress=false;
-			keypress=Regex.IsMatch(e.KeyChar.ToString(),"[0-9]");
+			bool allowed=false;
+			allowed=Regex.IsMatch(e.KeyChar.ToString(),"[0-9]");
 			if(e.KeyChar==8)
-				keypress=true;
+				allowed=true;
 			NumberFormatInfo numberformatinfo = NumberFormatInfo.CurrentInfo;
-			char decima=Convert.ToChar(numberformatinfo.NumberDecimalSeparator);
-			if(e.KeyChar==decima)
-				keypress= true;
-			if(!keypress)
+			char separator=Convert.ToChar(numberformatinfo.NumberDecimalSeparator);
+			if(e.KeyChar==separator)
+				allowed= true;
+			if(!allowed)
 				e.Handled=true; 
-			keypress = false;
+			allowed = false;
 		}
 
 		// Функция проверки вводимых данных в текстовое поле
-		private void textBox3_KeyPress(object sender, KeyPressEventArgs e)
+		private void ResistanceTextBox_KeyPress(object sender, KeyPressEventArgs e)
 		{
 
-			bool keypress=false;
-			keypress=Regex.IsMatch(e.KeyChar.ToString(),"[0-9]");
+			bool allowed=false;
+			allowed=Regex.IsMatch(e.KeyChar.ToString(),"[0-9]");
 			if(e.KeyChar==8)
-				keypress=true;
+				allowed=true;
 			NumberFormatInfo numberformatinfo = NumberFormatInfo.CurrentInfo;
-			char decima=Convert.ToChar(numberformatinfo.NumberDecimalSeparator);
-			if(e.KeyChar==decima)
-				keypress= true;
-			if(!keypress)
+			char separator=Convert.ToChar(numberformatinfo.NumberDecimalSeparator);
+			if(e.KeyChar==separator)
+				allowed= true;
+			if(!allowed)
 				e.Handled=true; 
-			keypress = false;
+			allowed = false;
 		}
 
 		// Открывает подменю с проводимостью
-		private void Item23_Click(object sender, System.EventArgs e)
+		private void ConductanceMenuItem_Click(object sender, System.EventArgs e)
 		{
 			new ConductanceForm().Show();
 			// Every menu item that switches calculation shows the new form first and then closes
@@ -579,21 +579,21 @@ namespace ElectricCalc
 			this.Close();
 		}
 		// Открывает подменю с КПД
-		private void Item35_Click(object sender, System.EventArgs e)
+		private void EfficiencyMenuItem_Click(object sender, System.EventArgs e)
 		{
 			new EfficiencyForm().Show();
 			this.Close();
 		}
 
 		//Открывает подменю с закона Джоуля_Ленца
-		private void Item29_Click(object sender, System.EventArgs e)
+		private void HeatMenuItem_Click(object sender, System.EventArgs e)
 		{
 			new HeatForm().Show();
 			this.Close();
 		}
 
 		//Открывает подменю с сечением
-		private void Item31_Click(object sender, System.EventArgs e)
+		private void CrossSectionMenuItem_Click(object sender, System.EventArgs e)
 		{
 			// Opening this same calculation builds a fresh instance and closes the current one,
 			// which clears all entered values.
@@ -602,154 +602,154 @@ namespace ElectricCalc
 		}
 
 		//Открывает подменю с последовательными соединениями 
-		private void Item39_Click(object sender, System.EventArgs e)
+		private void SeriesResistanceMenuItem_Click(object sender, System.EventArgs e)
 		{
 			new SeriesResistanceForm().Show();
 			this.Close();
 		}
 
 		//Открывает подменю с параллельными соединениями
-		private void Item45_Click(object sender, System.EventArgs e)
+		private void ParallelResistanceMenuItem_Click(object sender, System.EventArgs e)
 		{
 			new ParallelResistanceForm().Show();
 			this.Close();
 		}
 
 		//Открывает подменю с напряжениями на емкости
-		private void Item51_Click(object sender, System.EventArgs e)
+		private void CapacitanceMenuItem_Click(object sender, System.EventArgs e)
 		{
 			new CapacitanceForm().Show();
 			this.Close();
 		}
 
 		//Открывает подменю с последовательными соединениями
-		private void Item47_Click(object sender, System.EventArgs e)
+		private void SeriesCapacitanceMenuItem_Click(object sender, System.EventArgs e)
 		{
 			new SeriesCapacitanceForm().Show();
 			this.Close();
 		}
 
 		//Открывает подменю с параллельными соединениями
-		private void Item55_Click(object sender, System.EventArgs e)
+		private void ParallelCapacitanceMenuItem_Click(object sender, System.EventArgs e)
 		{
 			new ParallelCapacitanceForm().Show();
 			this.Close();
 		}
 
 		//Открывает подменю с ЭДС катушки
-		private void Item65_Click(object sender, System.EventArgs e)
+		private void InductionMenuItem_Click(object sender, System.EventArgs e)
 		{
 			new InducedEmfForm().Show();
 			this.Close();
 		}
 
 		//Открывает подменю с цепями переменного тока
-		private void Item63_Click(object sender, System.EventArgs e)
+		private void ApparentPowerMenuItem_Click(object sender, System.EventArgs e)
 		{
 			new ApparentPowerForm().Show();
 			this.Close();
 		}
 
 			//Открывает подменю с цепями переменного тока
-		private void Item69_Click(object sender, System.EventArgs e)
+		private void ActivePowerMenuItem_Click(object sender, System.EventArgs e)
 		{
 			new ActivePowerForm().Show();
 			this.Close();
 		}
 
-		private void Item77_Click(object sender, System.EventArgs e)
+		private void ReactivePowerMenuItem_Click(object sender, System.EventArgs e)
 		{
 			new ReactivePowerForm().Show();
 			this.Close();
 		}
 		
-		private void Item71_Click(object sender, System.EventArgs e)
+		private void ThreePhaseCrossSectionMenuItem_Click(object sender, System.EventArgs e)
 		{
 			new CrossSectionForm().Show();
 			this.Close();
 		}
 
 		// Загружает функцию звезды
-		private void Item76_Click(object sender, System.EventArgs e)
+		private void StarMenuItem_Click(object sender, System.EventArgs e)
 		{
 			new StarConnectionForm().Show();
 			this.Close();
 		}
 
 		// Загружает функцию Треугольника
-		private void Item74_Click(object sender, System.EventArgs e)
+		private void DeltaMenuItem_Click(object sender, System.EventArgs e)
 		{
 			new DeltaConnectionForm().Show();
 			this.Close();
 		}
 
 		//Загружает функцию полной мощности
-		private void Item78_Click(object sender, System.EventArgs e)
+		private void ThreePhaseApparentMenuItem_Click(object sender, System.EventArgs e)
 		{
 			new ThreePhaseApparentForm().Show();
 			this.Close();
 		}
 
 		//Загружает функцию активной мощности
-		private void Item82_Click(object sender, System.EventArgs e)
+		private void ThreePhaseActiveMenuItem_Click(object sender, System.EventArgs e)
 		{
 			new ThreePhaseActivePowerForm().Show();
 			this.Close();
 		}
 
 		//Загружает функцию реактивной мощности
-		private void Item83_Click(object sender, System.EventArgs e)
+		private void ThreePhaseReactiveMenuItem_Click(object sender, System.EventArgs e)
 		{
 			new ThreePhaseReactivePowerForm().Show();
 			this.Close();
 		}
 
-		private void Item15_Click(object sender, System.EventArgs e)
+		private void OhmsLawMenuItem_Click(object sender, System.EventArgs e)
 		{
 			new OhmsLawForm().Show();
 			this.Close();
 		}
 
-		private void Exti_Click(object sender, System.EventArgs e)
+		private void ExitMenuItem_Click(object sender, System.EventArgs e)
 		{
 			// Exits the whole application, while the "Закрыть расчет" item closes only this form.
 			Application.Exit();
 		}
 
 		//Сохранить текущие значения в файл
-		private void Item3_Click(object sender, System.EventArgs e)
+		private void SaveMenuItem_Click(object sender, System.EventArgs e)
 		{
-			ArrayList arr;
-			DialogResult dlgres = saveFileDialog1.ShowDialog();
+			ArrayList lines;
+			DialogResult result = saveFileDialog.ShowDialog();
 
 			// A cancelled dialog writes nothing.
-			if(dlgres != System.Windows.Forms.DialogResult.OK)
+			if(result != System.Windows.Forms.DialogResult.OK)
 				return;
 			
-			arr = new ArrayList();
-			arr.Add("Расчет сечения");
+			lines = new ArrayList();
+			lines.Add("Расчет сечения");
 			// The labels here are built into the report text. They carry a space before the comma,
 			// which the on-screen labels do not.
-			arr.Add("Площадь , мм²:"+textBox1.Text);
-			arr.Add("Диаметр , мм²:"+textBox2.Text);
+			lines.Add("Площадь , мм²:"+areaTextBox.Text);
+			lines.Add("Диаметр , мм²:"+diameterTextBox.Text);
 			// The file path comes from the dialog, which defaults to the name "value" with the
 			// .txt filter. An empty field is saved as a label with no number after it.
-			СоздатьМинМакс.SaveReport(arr,saveFileDialog1.FileName);
+			reportService.SaveReport(lines,saveFileDialog.FileName);
 		}
 
 		//Сброс расчета до начального значения
-		private void Button1_Click(object sender, System.EventArgs e)
+		private void ResetButton_Click(object sender, System.EventArgs e)
 		{
 			try
 			{
 				// The texts are cleared and the colours reset together, so a following calculation
 				// again sees both fields empty and starts from the default white-on-black look.
-				this.textBox1.Text="";
-				this.textBox2.Text="";
-				textBox1.BackColor=Color.White;
-				textBox2.BackColor=Color.White;
-				textBox1.ForeColor=Color.Black;
-				textBox2.ForeColor=Color.Black;
+				this.areaTextBox.Text="";
+				this.diameterTextBox.Text="";
+				areaTextBox.BackColor=Color.White;
+				diameterTextBox.BackColor=Color.White;
+				areaTextBox.ForeColor=Color.Black;
+				diameterTextBox.ForeColor=Color.Black;
 			}
 			catch{}
 		}

@@ -55,8 +55,8 @@ namespace ElectricCalc.Tests
         public void CrossSectionFromDiameter()
         {
             var screen = Open<CrossSectionForm>("crossSectionMenuItem");
-            Click(screen, "Button2", "textBox2", "2");
-            Assert.Equal(Math.PI, Number(screen, "textBox1"), 10);
+            Click(screen, "calculateButton", "diameterTextBox", "2");
+            Assert.Equal(Math.PI, Number(screen, "areaTextBox"), 10);
         }
 
         [Fact]
