@@ -482,11 +482,11 @@ namespace ElectricCalc
 							// The inputs are normalized and written back before the result is
 							// computed. The fields, and any file saved later, then show the same
 							// form of each number that the calculation used.
-							string s1 = reportService.NormalizeNumber(apparentPowerTextBox.Text);
-							string s2 = reportService.NormalizeNumber(activePowerTextBox.Text);
-							apparentPowerTextBox.Text = s1;
-							activePowerTextBox.Text = s2;
-							reactivePowerTextBox.Text = calculator.LegLengthFromHypotenuse(s1, s2);
+							string apparentPower = reportService.NormalizeNumber(apparentPowerTextBox.Text);
+							string activePower = reportService.NormalizeNumber(activePowerTextBox.Text);
+							apparentPowerTextBox.Text = apparentPower;
+							activePowerTextBox.Text = activePower;
+							reactivePowerTextBox.Text = calculator.LegLengthFromHypotenuse(apparentPower, activePower);
 							// All three colours are set each time. Only the field computed last
 							// stays red, even after earlier calculations filled other fields.
 							apparentPowerTextBox.BackColor = System.Drawing.Color.White;
@@ -499,12 +499,12 @@ namespace ElectricCalc
 					}
 					else if (reactivePowerTextBox.Text != "")
 					{										//а если известна реактивная мощность
-						string s3 = reportService.NormalizeNumber(apparentPowerTextBox.Text);
-						string s4 = reportService.NormalizeNumber(reactivePowerTextBox.Text);
-						apparentPowerTextBox.Text = s3;
-						reactivePowerTextBox.Text = s4;
+						string apparentPower = reportService.NormalizeNumber(apparentPowerTextBox.Text);
+						string reactivePower = reportService.NormalizeNumber(reactivePowerTextBox.Text);
+						apparentPowerTextBox.Text = apparentPower;
+						reactivePowerTextBox.Text = reactivePower;
 						// Same steps as above, with active power as the unknown.
-						activePowerTextBox.Text = calculator.LegLengthFromHypotenuse(s3, s4);  // то рассчитываем активную мощность
+						activePowerTextBox.Text = calculator.LegLengthFromHypotenuse(apparentPower, reactivePower);  // то рассчитываем активную мощность
 						apparentPowerTextBox.BackColor = System.Drawing.Color.White;
 						activePowerTextBox.BackColor = System.Drawing.Color.Red;
 						reactivePowerTextBox.BackColor = System.Drawing.Color.White;
@@ -524,11 +524,11 @@ namespace ElectricCalc
 				{											//то рассчитываем полную мощность
 					// Apparent power is empty and both other fields are filled, so apparent power
 					// is computed.
-					string s5 = reportService.NormalizeNumber(activePowerTextBox.Text);
-					string s6 = reportService.NormalizeNumber(reactivePowerTextBox.Text);
-					activePowerTextBox.Text = s5;
-					reactivePowerTextBox.Text = s6;
-					apparentPowerTextBox.Text = calculator.Magnitude(s5, s6);
+					string activePower = reportService.NormalizeNumber(activePowerTextBox.Text);
+					string reactivePower = reportService.NormalizeNumber(reactivePowerTextBox.Text);
+					activePowerTextBox.Text = activePower;
+					reactivePowerTextBox.Text = reactivePower;
+					apparentPowerTextBox.Text = calculator.Magnitude(activePower, reactivePower);
 					apparentPowerTextBox.BackColor = System.Drawing.Color.Red;
 					activePowerTextBox.BackColor = System.Drawing.Color.White;
 					reactivePowerTextBox.BackColor = System.Drawing.Color.White;

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace ElectricCalc
 {
 	/// <summary>
-	/// Summary description for Form4.
+	/// Summary description for CapacitanceForm.
 	/// </summary>
 	public class CapacitanceForm : System.Windows.Forms.Form
 	{
@@ -70,7 +70,7 @@ namespace ElectricCalc
 
 		private void CalculateButton_Click(object sender, System.EventArgs e)
 		{
-			FormulaCalculator f=new FormulaCalculator();
+			FormulaCalculator calculator=new FormulaCalculator();
 			bool notEnough=false;
 			// Exactly one box must be empty, because it marks the value to compute. With all three
 			// filled, nothing is touched and the form asks the user to clear one.
@@ -94,13 +94,13 @@ namespace ElectricCalc
 						if (chargeTextBox.Text=="")
 						{
 							
-							string _r=reportService.NormalizeNumber(capacitanceTextBox.Text);
-							string _u=reportService.NormalizeNumber(potentialTextBox.Text);
+							string capacitance=reportService.NormalizeNumber(capacitanceTextBox.Text);
+							string potential=reportService.NormalizeNumber(potentialTextBox.Text);
 							// The normalized inputs are written back before the result is
 							// computed. This way the boxes show the exact strings the result came
 							// from, and the saved report shows them too.
-							capacitanceTextBox.Text=_r;potentialTextBox.Text=_u;
-							chargeTextBox.Text=f.ProductCheck(_r,_u);
+							capacitanceTextBox.Text=capacitance;potentialTextBox.Text=potential;
+							chargeTextBox.Text=calculator.ProductCheck(capacitance,potential);
 							// Red background with white text marks the computed box, and the
 							// inputs go back to white and black. This is needed because an earlier
 							// run may have highlighted a different box. ResetButton_Click restores
@@ -112,12 +112,12 @@ namespace ElectricCalc
 					else
 						if (chargeTextBox.Text!="")
 						{
-							string _r=reportService.NormalizeNumber(capacitanceTextBox.Text);
-							string _i=reportService.NormalizeNumber(chargeTextBox.Text);
-							capacitanceTextBox.Text=_r;chargeTextBox.Text=_i;
+							string capacitance=reportService.NormalizeNumber(capacitanceTextBox.Text);
+							string charge=reportService.NormalizeNumber(chargeTextBox.Text);
+							capacitanceTextBox.Text=capacitance;chargeTextBox.Text=charge;
 							// The argument order is (charge, capacitance): charge is divided by
 							// capacitance to get the potential.
-							potentialTextBox.Text=f.QuotientCheck(_i,_r);
+							potentialTextBox.Text=calculator.QuotientCheck(charge,capacitance);
 							capacitanceTextBox.BackColor=Color.White;potentialTextBox.BackColor=Color.Red;chargeTextBox.BackColor=Color.White;
 							capacitanceTextBox.ForeColor=Color.Black;potentialTextBox.ForeColor=Color.White;chargeTextBox.ForeColor=Color.Black;
 						}
@@ -127,12 +127,12 @@ namespace ElectricCalc
 				else
 					if ((potentialTextBox.Text!="")&&(chargeTextBox.Text!=""))
 				{
-					string _u=reportService.NormalizeNumber(potentialTextBox.Text);
-					string _i=reportService.NormalizeNumber(chargeTextBox.Text);
-					potentialTextBox.Text=_u;chargeTextBox.Text=_i;
+					string potential=reportService.NormalizeNumber(potentialTextBox.Text);
+					string charge=reportService.NormalizeNumber(chargeTextBox.Text);
+					potentialTextBox.Text=potential;chargeTextBox.Text=charge;
 					// The argument order is (charge, potential), and the result goes into the
 					// capacitance box.
-					capacitanceTextBox.Text=f.QuotientValue(_i,_u);
+					capacitanceTextBox.Text=calculator.QuotientValue(charge,potential);
 					capacitanceTextBox.BackColor=Color.Red;potentialTextBox.BackColor=Color.White;chargeTextBox.BackColor=Color.White;
 					capacitanceTextBox.ForeColor=Color.White;potentialTextBox.ForeColor=Color.Black;chargeTextBox.ForeColor=Color.Black;
 				}
@@ -311,22 +311,22 @@ namespace ElectricCalc
 
 		private void SaveMenuItem_Click(object sender, System.EventArgs e)
 		{
-			ArrayList _a;
+			ArrayList lines;
 			// A cancelled dialog returns before anything is built or written.
 			DialogResult result=saveFileDialog.ShowDialog();
 			if (result!=DialogResult.OK) return;
-			_a=new ArrayList();
+			lines=new ArrayList();
 			// The report is a title line followed by one "label:value" line per box, in on-screen
 			// order. Box text is written exactly as shown, so an empty box gives a line with
 			// nothing after the colon.
-			_a.Add("Расчет электрической емкости цепи");
-			_a.Add("Эл. емкость, Фарад:"+capacitanceTextBox.Text);
-			_a.Add("Потенциал, В:"+potentialTextBox.Text);
-			_a.Add("Заряд, Кл:"+chargeTextBox.Text);
-			reportService.SaveReport(_a,saveFileDialog.FileName);
+			lines.Add("Расчет электрической емкости цепи");
+			lines.Add("Эл. емкость, Фарад:"+capacitanceTextBox.Text);
+			lines.Add("Потенциал, В:"+potentialTextBox.Text);
+			lines.Add("Заряд, Кл:"+chargeTextBox.Text);
+			reportService.SaveReport(lines,saveFileDialog.FileName);
 		}
 
-		private void AuxiliaryMenuItem_Click(object sender, System.EventArgs e)
+		private void AboutMenuItem_Click(object sender, System.EventArgs e)
 		{
 			// Unlike the calculation items, this keeps the current form open, so entered values
 			// survive.
