@@ -626,10 +626,6 @@ namespace ElectricCalc
 			Close();
 		}
 
-		/// <summary>
-		/// The three-phase active power item opens ThreePhaseActivePowerForm, not a form named for the
-		/// calculation.
-		/// </summary>
 		private void ThreePhaseActivePowerMenuItem_Click(object sender,System.EventArgs e)
 		{
 			new ThreePhaseActivePowerForm().Show();

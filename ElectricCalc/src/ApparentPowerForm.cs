@@ -673,7 +673,6 @@ namespace ElectricCalc
 
 		private void threePhaseActivePowerMenuItem_Click(object sender, System.EventArgs e)
 		{
-			// The three-phase active power item opens ThreePhaseActivePowerForm.
 			new ThreePhaseActivePowerForm().Show();
 			Close();
 		}

@@ -10,7 +10,7 @@ namespace ElectricCalc
 {
 
     /// <summary>
-    /// Summary description for Form3.
+    /// Summary description for ConductanceForm.
     /// </summary>
     public class ConductanceForm : System.Windows.Forms.Form
     {

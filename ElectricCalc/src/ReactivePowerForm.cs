@@ -136,7 +136,6 @@ namespace ElectricCalc {
             this.Close();
         }
         private void threePhaseActivePowerMenuItem_Click(Object sender, EventArgs e) {
-            // Despite the three-phase active power item, this opens ThreePhaseActivePowerForm.
             new ThreePhaseActivePowerForm().Show();
             this.Close();
         }
